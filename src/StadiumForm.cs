@@ -111,6 +111,11 @@ namespace CreationMaster
 			viewer2DPreview.ImageImport = new Viewer2D.ImageImportHandler(ImportImagePreview);
 			viewer2DPreview.ImageDelete = new Viewer2D.ImageDeleteHandler(DeletePreview);
 			viewer2DPreview.ButtonStripVisible = true;
+			viewer2DBackground.FshImport = new Viewer2D.FshImportHandler(ImportFshBackground);
+			viewer2DBackground.FshExport = new Viewer2D.FshExportHandler(ExportFshBackground);
+			viewer2DBackground.ImageImport = new Viewer2D.ImageImportHandler(ImportImageBackground);
+			viewer2DBackground.ImageDelete = new Viewer2D.ImageDeleteHandler(DeleteBackground);
+			viewer2DBackground.ButtonStripVisible = true;
 
 			// Attaching weather functions
 			weatherJan.ValueChanged = new WeatherSelector.WeatherEventHandler(GetWeatherValue);
@@ -1507,6 +1512,7 @@ namespace CreationMaster
 		public void ShowStadiumPreview(int env)
 		{
 			viewer2DPreview.Picture = m_CurrentStadium.GetPreview(env);
+			viewer2DBackground.Picture = m_CurrentStadium.GetBackground(env);
 		}
 
 		/// <summary>
@@ -1670,7 +1676,7 @@ namespace CreationMaster
                 return;
 
             // Update file
-            m_HasAuxiliaryFiles[2, m_CurrentEnvironment] = m_CurrentStadium.SetTagFile(fileName, m_CurrentEnvironment);
+            m_HasAuxiliaryFiles[2, m_CurrentEnvironment] = m_CurrentStadium.SetCollFile(fileName, m_CurrentEnvironment);
 
             // Update buttons states
             UpdateAuxiliaryButtons();
@@ -1686,7 +1692,7 @@ namespace CreationMaster
                 return;
 
             // Update file
-            m_HasAuxiliaryFiles[3, m_CurrentEnvironment] = m_CurrentStadium.SetTagFile(fileName, m_CurrentEnvironment);
+            m_HasAuxiliaryFiles[3, m_CurrentEnvironment] = m_CurrentStadium.SetEffFile(fileName, m_CurrentEnvironment);
 
             // Update buttons states
             UpdateAuxiliaryButtons();
@@ -1994,6 +2000,7 @@ namespace CreationMaster
 			this.viewer2DShadow = new FifaControls.Viewer2D();
 			this.multiViewer2DTexture = new FifaControls.MultiViewer2D();
 			this.viewer2DPreview = new FifaControls.Viewer2D();
+			this.viewer2DBackground = new FifaControls.Viewer2D();
 			this.multiViewer2DHalfCrowd = new FifaControls.MultiViewer2D();
 			this.multiViewer2DFullCrowd = new FifaControls.MultiViewer2D();
 			this.pickUpControl = new FifaControls.PickUpControl();
@@ -3371,6 +3378,7 @@ namespace CreationMaster
 			this.flowPanelGui.AutoScroll = true;
 			this.flowPanelGui.Controls.Add(this.groupStadiumGuiFIFA07);
 			this.flowPanelGui.Controls.Add(this.viewer2DPreview);
+			this.flowPanelGui.Controls.Add(this.viewer2DBackground);
 			this.flowPanelGui.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.flowPanelGui.Location = new System.Drawing.Point(0, 0);
 			this.flowPanelGui.Name = "flowPanelGui";
@@ -3780,6 +3788,8 @@ namespace CreationMaster
 			this.viewer2DPreview.Picture = null;
 			this.viewer2DPreview.Size = new System.Drawing.Size(270, 124);
 			this.viewer2DPreview.TabIndex = 138;
+			this.viewer2DBackground.Name = "viewer2DBackground";
+			this.viewer2DBackground.Size = new System.Drawing.Size(270, 124);
 			// 
 			// multiViewer2DHalfCrowd
 			// 
@@ -3964,6 +3974,7 @@ namespace CreationMaster
 		private FifaControls.MultiViewer2D multiViewer2DTexture;
 		private System.Windows.Forms.FlowLayoutPanel flowPanel3DModel;
 		private FifaControls.Viewer2D viewer2DPreview;
+		private FifaControls.Viewer2D viewer2DBackground;
 		private System.Windows.Forms.FlowLayoutPanel flowPanelGui;
 		private System.Windows.Forms.CheckBox checkSnow;
 		private System.Windows.Forms.TextBox textAirportCode;
