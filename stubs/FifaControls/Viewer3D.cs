@@ -35,10 +35,26 @@ namespace FifaControls
 		{
 			string model = FifaEnvironment.OsPath(fileName);
 			Match match = Regex.Match(File.ReadAllText(model), "TextureFilename\\s*\\{\\s*\"([^\"]*)\"");
-			string texture = Path.Combine(Path.GetDirectoryName(model), FifaEnvironment.OsPath(match.Groups[1].Value));
-			// A copy, so the file stays free for the next texture written under that name.
-			using (Image image = Image.FromFile(texture))
-				SetTexture(new Bitmap(image));
+			string texture = fileName.Substring(0, fileName.LastIndexOfAny(new[] { '\\', '/' }) + 1) + match.Groups[1].Value;
+			SetTexture(LoadCopy(texture) ?? LoadCopy(FifaEnvironment.OsPath(texture)));
+		}
+
+		/// <summary>
+		/// A copy of the image, so the file stays free for the next texture written under that name;
+		/// null when there is none. System.Drawing keeps the backslashes of a path in the name of
+		/// the file it writes, so a texture saved beside a backslash path is read under that name.
+		/// </summary>
+		private static Bitmap LoadCopy(string file)
+		{
+			try
+			{
+				using (Bitmap image = new Bitmap(file))
+					return new Bitmap(image);
+			}
+			catch (ArgumentException)
+			{
+				return null;
+			}
 		}
 
 		public void ShowEmpty()
