@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Editor.Tests
 {
-	/// <summary>A fresh copy of stubs/game in a temp folder, opened.</summary>
+	/// <summary>A fresh copy of stubs/game in a temp folder.</summary>
 	public static class GameFolder
 	{
 		public static string RepoRoot()
@@ -18,6 +18,13 @@ namespace Editor.Tests
 
 		public static string OpenCopy()
 		{
+			string copy = Copy();
+			FifaEnvironment.Open(copy);
+			return copy;
+		}
+
+		public static string Copy()
+		{
 			string source = Path.Combine(RepoRoot(), "stubs", "game");
 			string copy = Path.Combine(Path.GetTempPath(), "game-" + Guid.NewGuid());
 			foreach (string file in Directory.GetFiles(source, "*", SearchOption.AllDirectories))
@@ -26,7 +33,6 @@ namespace Editor.Tests
 				Directory.CreateDirectory(Path.GetDirectoryName(dest));
 				File.Copy(file, dest);
 			}
-			FifaEnvironment.Open(copy);
 			return copy;
 		}
 	}

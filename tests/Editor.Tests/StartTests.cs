@@ -1,0 +1,42 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CreationMaster;
+using FifaLibrary10;
+using Xunit;
+
+namespace Editor.Tests
+{
+	[Collection("Game")]
+	public class StartTests
+	{
+		private static ToolStripMenuItem Menu(MainForm main, string menu, string item)
+		{
+			ToolStripMenuItem top = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == menu);
+			return top.DropDownItems.Cast<ToolStripItem>().OfType<ToolStripMenuItem>().First(m => m.Text == item);
+		}
+
+		[Fact]
+		public void TheMainWindowOpensSwitchesJumpsAndSaves()
+		{
+			EditorUi.Run((main, game) =>
+			{
+				Assert.True(main.m_TeamForm.Visible);
+				Assert.Same(FifaEnvironment.Teams.SearchId(1), EditorUi.Get<Team>(main.m_TeamForm, "m_CurrentTeam"));
+
+				Menu(main, "&Editors", "&Stadiums").PerformClick();
+				Assert.True(main.m_StadiumForm.Visible);
+				Assert.False(main.m_TeamForm.Visible);
+				EditorUi.Get<TextBox>(main.m_StadiumForm, "textDatabaseStadiumName").Text = "New Park";
+
+				Team team = (Team)FifaEnvironment.Teams.SearchId(3);
+				MainForm.CM.JumpTo(team);
+				Assert.True(main.m_TeamForm.Visible);
+				Assert.Same(team, EditorUi.Get<Team>(main.m_TeamForm, "m_CurrentTeam"));
+
+				Menu(main, "&File", "&Save").PerformClick();
+				Assert.Contains("New Park", File.ReadAllText(Path.Combine(game, "db", "stadiums.txt")));
+			});
+		}
+	}
+}
