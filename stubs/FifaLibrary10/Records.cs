@@ -3,15 +3,14 @@ using System.Drawing;
 
 namespace FifaLibrary10
 {
-	public class Country : IdObject
+	/// <summary>A record shown by its name: the first text field after its id.</summary>
+	public class NamedObject : IdObject
 	{
 		public string m_name;
-		/// <summary>The id of the country's national team, 0 when it has none.</summary>
-		public int m_NationalTeamId;
 
-		public Country(int id) : base(id)
+		public NamedObject(int id, string kind) : base(id)
 		{
-			m_name = "Country " + id;
+			m_name = kind + " " + id;
 		}
 
 		public override string ToString()
@@ -19,13 +18,33 @@ namespace FifaLibrary10
 			return m_name;
 		}
 
-		internal void Load(string[] r)
+		internal virtual void Load(string[] r)
+		{
+			m_name = r[1];
+		}
+
+		internal virtual string[] Record()
+		{
+			return new string[] { Rec.S(Id), m_name };
+		}
+	}
+
+	public class Country : NamedObject
+	{
+		/// <summary>The id of the country's national team, 0 when it has none.</summary>
+		public int m_NationalTeamId;
+
+		public Country(int id) : base(id, "Country")
+		{
+		}
+
+		internal override void Load(string[] r)
 		{
 			m_name = r[1];
 			m_NationalTeamId = Rec.I(r[2]);
 		}
 
-		internal string[] Record()
+		internal override string[] Record()
 		{
 			return new string[] { Rec.S(Id), m_name, Rec.S(m_NationalTeamId) };
 		}
@@ -47,33 +66,15 @@ namespace FifaLibrary10
 	}
 
 	/// <summary>A league; its teams are the teams whose m_League it is.</summary>
-	public class League : IdObject
+	public class League : NamedObject
 	{
-		public string m_name;
-
-		public League(int id) : base(id)
+		public League(int id) : base(id, "League")
 		{
-			m_name = "League " + id;
-		}
-
-		public override string ToString()
-		{
-			return m_name;
 		}
 
 		public void RemoveTeam(Team team)
 		{
 			if (team.m_League == this) team.m_League = null;
-		}
-
-		internal void Load(string[] r)
-		{
-			m_name = r[1];
-		}
-
-		internal string[] Record()
-		{
-			return new string[] { Rec.S(Id), m_name };
 		}
 	}
 
@@ -81,19 +82,12 @@ namespace FifaLibrary10
 	/// A playing position. Ids follow the game: 0 goalkeeper, 1..8 defenders, 9..19 midfielders,
 	/// 20..27 forwards; 28 SUB and 29 RES name the substitute and reserve places of a TeamPlayer.
 	/// </summary>
-	public class Role : IdObject
+	public class Role : NamedObject
 	{
 		public const int c_Goalkeeper = 0;
-		public string m_name;
 
-		public Role(int id) : base(id)
+		public Role(int id) : base(id, "Role")
 		{
-			m_name = "Role " + id;
-		}
-
-		public override string ToString()
-		{
-			return m_name;
 		}
 
 		private static int Line(int roleId)
@@ -106,129 +100,70 @@ namespace FifaLibrary10
 		{
 			return roleId == Id ? 2 : Line(roleId) == Line(Id) ? 1 : 0;
 		}
-
-		internal void Load(string[] r)
-		{
-			m_name = r[1];
-		}
-
-		internal string[] Record()
-		{
-			return new string[] { Rec.S(Id), m_name };
-		}
 	}
 
 	/// <summary>
 	/// Eleven roles, slot 0 first. A formation with an id under 800 belongs to one team (m_Team).
 	/// </summary>
-	public class Formation : IdObject
+	public class Formation : NamedObject
 	{
-		public string m_name;
 		public int m_teamid;
 		public Team m_Team;
 		public Role[] PlayingRoles = new Role[11];
 
-		public Formation(int id) : base(id)
+		public Formation(int id) : base(id, "Formation")
 		{
-			m_name = "Formation " + id;
-		}
-
-		public override string ToString()
-		{
-			return m_name;
 		}
 
 		/// <summary>Reads a formations record; the team is linked once the teams are loaded.</summary>
-		internal void Load(string[] r)
+		internal override void Load(string[] r)
 		{
 			m_name = r[1];
 			m_teamid = Rec.I(r[2]);
 			for (int i = 0; i < 11; i++) PlayingRoles[i] = (Role)FifaEnvironment.Roles.SearchId(Rec.I(r[i + 3]));
 		}
 
-		internal string[] Record()
+		internal override string[] Record()
 		{
 			string[] r = new string[14];
 			r[0] = Rec.S(Id);
 			r[1] = m_name;
-			r[2] = Rec.Id(m_Team, m_teamid);
+			// The link decides: the team editor clears it when the team takes another formation.
+			r[2] = Rec.S(m_Team == null ? 0 : m_Team.Id);
 			for (int i = 0; i < 11; i++) r[i + 3] = Rec.S(PlayingRoles[i].Id);
 			return r;
 		}
 	}
 
-	public partial class Ball : IdObject
+	public partial class Ball : NamedObject
 	{
-		public string m_name;
-
-		public Ball(int id) : base(id)
+		public Ball(int id) : base(id, "Ball")
 		{
-			m_name = "Ball " + id;
-		}
-
-		public override string ToString()
-		{
-			return m_name;
-		}
-
-		internal void Load(string[] r)
-		{
-			m_name = r[1];
-		}
-
-		internal string[] Record()
-		{
-			return new string[] { Rec.S(Id), m_name };
 		}
 	}
 
-	public partial class Adboard : IdObject
+	public partial class Adboard : NamedObject
 	{
-		public string m_name;
-
-		public Adboard(int id) : base(id)
+		public Adboard(int id) : base(id, "Adboard")
 		{
-			m_name = "Adboard " + id;
-		}
-
-		public override string ToString()
-		{
-			return m_name;
-		}
-
-		internal void Load(string[] r)
-		{
-			m_name = r[1];
-		}
-
-		internal string[] Record()
-		{
-			return new string[] { Rec.S(Id), m_name };
 		}
 	}
 
-	public class IdColor : IdObject
+	public class IdColor : NamedObject
 	{
-		public string m_name;
 		public Color Color = Color.White;
 
-		public IdColor(int id) : base(id)
+		public IdColor(int id) : base(id, "Color")
 		{
-			m_name = "Color " + id;
 		}
 
-		public override string ToString()
-		{
-			return m_name;
-		}
-
-		internal void Load(string[] r)
+		internal override void Load(string[] r)
 		{
 			m_name = r[1];
 			Color = Color.FromArgb(Rec.I(r[2]), Rec.I(r[3]), Rec.I(r[4]));
 		}
 
-		internal string[] Record()
+		internal override string[] Record()
 		{
 			return new string[] { Rec.S(Id), m_name, Rec.S(Color.R), Rec.S(Color.G), Rec.S(Color.B) };
 		}
