@@ -33,7 +33,7 @@ namespace FifaLibrary10
 		internal Kit CopyFor(int teamId)
 		{
 			Kit kit = (Kit)Clone(teamId * 10 + m_kittype);
-			m_teamid = teamId;
+			kit.m_teamid = teamId;
 			return kit;
 		}
 
