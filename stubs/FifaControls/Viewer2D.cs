@@ -1,4 +1,5 @@
 // Stand-in for the control library (see README.md): an image viewer with import, export and remove buttons.
+using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -103,9 +104,7 @@ namespace FifaControls
 			string fileName = AskFile("Import fsh", c_FshFilter);
 			if (fileName == null || FshImport == null) return false;
 			Fsh fsh = new Fsh(fileName);
-			if (!FshImport(this, fsh)) return false;
-			Picture = fsh.GetBitmap(0);
-			return true;
+			return Offer(fsh.GetBitmap(0), () => FshImport(this, fsh));
 		}
 
 		/// <summary>Asks for an image file; when ImageImport accepts it, it is shown.</summary>
@@ -114,9 +113,20 @@ namespace FifaControls
 			string fileName = AskFile("Import image", c_ImageFilter);
 			if (fileName == null || ImageImport == null) return false;
 			Bitmap bitmap = LoadBitmap(fileName);
-			if (!ImageImport(this, bitmap)) return false;
-			Picture = bitmap;
-			return true;
+			return Offer(bitmap, () => ImageImport(this, bitmap));
+		}
+
+		/// <summary>
+		/// Shows the image while the handler runs, as the handlers read the new picture from the
+		/// viewer; the old picture comes back when the handler refuses it.
+		/// </summary>
+		private bool Offer(Image image, Func<bool> handler)
+		{
+			Image old = Picture;
+			Picture = image;
+			if (handler()) return true;
+			Picture = old;
+			return false;
 		}
 
 		/// <summary>A copy of the image file, so the file is not held open.</summary>
