@@ -1,4 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
@@ -70,6 +75,42 @@ namespace Editor.Tests
 		public static void Browse(string path)
 		{
 			FifaEnvironment.BrowseAnswer = title => path;
+		}
+
+		/// <summary>Answers every user message with answer; the codes shown are recorded.</summary>
+		public static List<int> Messages(DialogResult answer)
+		{
+			List<int> shown = new List<int>();
+			UserMessages.Answer = code => { shown.Add(code); return answer; };
+			return shown;
+		}
+
+		public static string TempDir()
+		{
+			return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "editor-test-" + Guid.NewGuid())).FullName;
+		}
+
+		public static Bitmap Filled(Color color, int width, int height)
+		{
+			Bitmap bitmap = new Bitmap(width, height, PixelFormat.Format32bppArgb);
+			using (Graphics g = Graphics.FromImage(bitmap)) g.Clear(color);
+			return bitmap;
+		}
+
+		/// <summary>A png filled with one colour, to import.</summary>
+		public static string Png(Color color, int width = 8, int height = 8)
+		{
+			string file = Path.Combine(TempDir(), "image.png");
+			Filled(color, width, height).Save(file, ImageFormat.Png);
+			return file;
+		}
+
+		/// <summary>An fsh with one 8x8 image per colour, to import.</summary>
+		public static string FshFile(params Color[] colors)
+		{
+			string file = Path.Combine(TempDir(), "images.fsh");
+			new Fsh(colors.Select(c => Filled(c, 8, 8)).ToArray(), null).Save(file);
+			return file;
 		}
 	}
 }

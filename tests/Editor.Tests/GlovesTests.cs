@@ -12,16 +12,6 @@ namespace Editor.Tests
 	[Collection("Game")]
 	public class GlovesTests
 	{
-		/// <summary>A plain-colour png in a temp file.</summary>
-		private static string Png(Color color)
-		{
-			Bitmap bitmap = new Bitmap(16, 16, PixelFormat.Format32bppArgb);
-			using (Graphics g = Graphics.FromImage(bitmap)) g.Clear(color);
-			string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".png");
-			bitmap.Save(file, ImageFormat.Png);
-			return file;
-		}
-
 		private static Color Centre(Viewer3D viewer)
 		{
 			Bitmap photo = viewer.Photo();
@@ -42,7 +32,7 @@ namespace Editor.Tests
 				GlovesForm form = Show(main);
 				Viewer2D viewer = EditorUi.Get<Viewer2D>(form, "viewer2DGloves");
 				Assert.NotNull(viewer.Picture);
-				EditorUi.Browse(Png(Color.Red));
+				EditorUi.Browse(EditorUi.Png(Color.Red));
 				Assert.True(viewer.ImportImage());
 				Assert.Equal(Color.Red.ToArgb(), new Fsh(Path.Combine(game, "zdata", "gloves_0.fsh")).GetBitmap(0).GetPixel(3, 3).ToArgb());
 				EditorUi.Get<CheckBox>(form, "checkShow3DGloves").Checked = true;
@@ -61,9 +51,7 @@ namespace Editor.Tests
 			EditorUi.Run((main, game) =>
 			{
 				Viewer2D viewer = EditorUi.Get<Viewer2D>(Show(main), "viewer2DArmBand");
-				string fsh = Path.Combine(game, "band.fsh");
-				new Fsh(new[] { new Bitmap(Png(Color.Blue)) }, null).Save(fsh);
-				EditorUi.Browse(fsh);
+				EditorUi.Browse(EditorUi.FshFile(Color.Blue));
 				Assert.True(viewer.ImportFsh());
 				Assert.Equal(Color.Blue.ToArgb(), ArmBand.GetBitmapArmBand().GetPixel(0, 0).ToArgb());
 				Assert.Equal(Color.Blue.ToArgb(), ((Bitmap)viewer.Picture).GetPixel(0, 0).ToArgb());
@@ -97,7 +85,7 @@ namespace Editor.Tests
 				EditorUi.Get<DomainUpDown>(form, "domainNamePlacement").SelectedIndex = 2;
 				Assert.Equal(2, kit.m_nameplacement);
 
-				EditorUi.Browse(Png(Color.Green));
+				EditorUi.Browse(EditorUi.Png(Color.Green));
 				Assert.True(EditorUi.Get<Viewer2D>(form, "viewer2DKitTexture").ImportImage());
 				Assert.Equal(Color.Green.ToArgb(), kit.GetKitTexture().GetPixel(1, 1).ToArgb());
 				EditorUi.Get<CheckBox>(form, "checkShow3D").Checked = true;

@@ -1,0 +1,396 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CreationMaster;
+using FifaControls;
+using FifaLibrary10;
+using Xunit;
+
+namespace Editor.Tests
+{
+	/// <summary>The Stadium editor's jobs S1..S8 (map.md), run as a user runs them.</summary>
+	[Collection("Game")]
+	public class StadiumTests
+	{
+		private static readonly Color c_Mark = Color.FromArgb(255, 10, 200, 30);
+
+		private static string Dir()
+		{
+			return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "stad-" + Guid.NewGuid())).FullName;
+		}
+
+		/// <summary>A new file in.ext holding text.</summary>
+		private static string TempFile(string ext, string text)
+		{
+			string file = Path.Combine(Dir(), "in." + ext);
+			File.WriteAllText(file, text);
+			return file;
+		}
+
+		/// <summary>A 4x2 bitmap, transparent but for one pixel of c_Mark.</summary>
+		private static Bitmap Marked()
+		{
+			Bitmap bitmap = new Bitmap(4, 2, PixelFormat.Format32bppArgb);
+			bitmap.SetPixel(3, 1, c_Mark);
+			return bitmap;
+		}
+
+		private static string Png()
+		{
+			string file = Path.Combine(Dir(), "in.png");
+			Marked().Save(file, ImageFormat.Png);
+			return file;
+		}
+
+		private static string FshFile()
+		{
+			string file = Path.Combine(Dir(), "in.fsh");
+			new Fsh(new[] { Marked() }, null).Save(file);
+			return file;
+		}
+
+		private static bool IsMarked(Image image)
+		{
+			return image != null && ((Bitmap)image).GetPixel(3, 1).ToArgb() == c_Mark.ToArgb();
+		}
+
+		/// <summary>Whether the fsh file at path exists and its first image is Marked().</summary>
+		private static bool IsMarked(string path)
+		{
+			return File.Exists(path) && IsMarked(new Fsh(path).GetBitmap(0));
+		}
+
+		private static string Zdata(string game, string name)
+		{
+			return Path.Combine(game, "zdata", name);
+		}
+
+		/// <summary>Shows the stadium editor and picks the stadium in its combo.</summary>
+		private static StadiumForm Pick(MainForm main, int id)
+		{
+			main.ShowEditor(main.m_StadiumForm);
+			main.m_StadiumForm.pickUpControl.combo.SelectedItem = FifaEnvironment.Stadiums.SearchId(id);
+			return main.m_StadiumForm;
+		}
+
+		/// <summary>Saves the game; the record of that id (first field) in the table's file.</summary>
+		private static string[] Row(string game, string table, int id)
+		{
+			FifaEnvironment.Save();
+			return File.ReadAllLines(Path.Combine(game, "db", table + ".txt")).Skip(2).Select(l => l.Split('\t')).Single(r => r[0] == id.ToString());
+		}
+
+		/// <summary>Records the message codes shown, each answered with answer.</summary>
+		/// <summary>Raises an event that only the user causes, through the control's On method.</summary>
+		private static void Raise(Control control, string onMethod)
+		{
+			control.GetType().GetMethod(onMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+		}
+
+		/// <summary>The user picks a weather in a month's selector.</summary>
+		private static void Choose(WeatherSelector selector, EWeatherCondition value)
+		{
+			ComboBox combo = selector.Controls.OfType<ComboBox>().Single();
+			combo.SelectedItem = value;
+			Raise(combo, "OnSelectionChangeCommitted");
+		}
+
+		private static void Press(Form form, string button)
+		{
+			EditorUi.Get<ToolStripButton>(form, button).PerformClick();
+		}
+
+		/// <summary>Loads file with the 3D page's load button, exports it, removes it (the user confirms).</summary>
+		private static void LoadExportRemove(StadiumForm form, string file, string folder, string kind, string exportButton, string stored)
+		{
+			string path = Path.Combine(FifaEnvironment.GameDir, "zdata", stored);
+			EditorUi.Browse(file);
+			Press(form, "buttonLoad" + kind);
+			Assert.Equal(File.ReadAllText(file), File.ReadAllText(path));
+			Assert.True(EditorUi.Get<ToolStripButton>(form, exportButton).Enabled);
+			EditorUi.Browse(folder);
+			Press(form, exportButton);
+			Assert.True(File.Exists(Path.Combine(folder, stored)));
+			Press(form, "buttonRemove" + kind);
+			Assert.False(File.Exists(path));
+			Assert.False(EditorUi.Get<ToolStripButton>(form, "buttonRemove" + kind).Enabled);
+		}
+
+		[Fact]
+		public void S1SearchCreateCloneDeleteAndRefreshStadiums()
+		{
+			EditorUi.Run((main, game) =>
+			{
+				main.ShowEditor(main.m_StadiumForm);
+				StadiumForm form = main.m_StadiumForm;
+				PickUpControl pickUp = form.pickUpControl;
+				Assert.True(pickUp.Search("moorside"));
+				Assert.Equal("Moorside Ground", EditorUi.Get<TextBox>(form, "textDatabaseStadiumName").Text);
+
+				List<int> codes = EditorUi.Messages(DialogResult.OK);
+				int id = 0;
+				NewIdCreator.Answer = dialog => { dialog.NewId = id; return DialogResult.OK; };
+				foreach (int refused in new[] { 2, 180 }) { id = refused; pickUp.Create(); }
+				Assert.Equal(new[] { 5060, 5060 }, codes);
+				id = 50;
+				pickUp.Create();
+				Assert.Same(FifaEnvironment.Stadiums.SearchId(50), form.m_CurrentStadium);
+
+				pickUp.combo.SelectedItem = FifaEnvironment.Stadiums.SearchId(1);
+				id = 60;
+				pickUp.Clone();
+				Assert.Equal(new object[] { 60, "Northbridge Park", 42000 }, new object[] { form.m_CurrentStadium.Id, form.m_CurrentStadium.m_name, form.m_CurrentStadium.m_capacity });
+				form.m_CurrentStadium.m_capacity = 1234;
+				pickUp.RefreshCurrent();
+				Assert.Equal(1234, EditorUi.Get<NumericUpDown>(form, "numericCapacity").Value);
+
+				pickUp.combo.SelectedItem = FifaEnvironment.Stadiums.SearchId(3);
+				pickUp.Delete();
+				Assert.NotNull(form.m_CurrentStadium);
+				Assert.Equal("Northbridge Park", Row(game, "stadiums", 60)[1]);
+				Assert.Equal(new[] { "1", "2", "38", "39", "50", "60" }, File.ReadAllLines(Path.Combine(game, "db", "stadiums.txt")).Skip(2).Select(l => l.Split('\t')[0]));
+				Assert.DoesNotContain("StadiumName_3=", File.ReadAllText(Path.Combine(game, "language.txt")));
+				Assert.Null(((Team)FifaEnvironment.Teams.SearchId(3)).m_Stadium);
+			});
+		}
+
+		[Fact]
+		public void S2GeneralPageWritesTheRecordAndGuardsTheId()
+		{
+			EditorUi.Run((main, game) =>
+			{
+				StadiumForm form = Pick(main, 2);
+				foreach (var (box, text) in new[] { ("textDatabaseStadiumName", "Renamed"), ("textLocalStadiumName", "Local Name"), ("textAirportCode", "XYZ"), ("textAirportName", "Xyz Field") })
+					EditorUi.Get<TextBox>(form, box).Text = text;
+				foreach (var (box, value) in new[] { ("numericCapacity", 31000), ("numericYearBuilt", 1999), ("numericPitchSurrond", 2) })
+					EditorUi.Get<NumericUpDown>(form, box).Value = value;
+				foreach (var (box, index) in new[] { ("domainStadiumType", 1), ("domainLocalization", 5), ("domainPitchCondition", 1) })
+					EditorUi.Get<DomainUpDown>(form, box).SelectedIndex = index;
+				EditorUi.Get<ComboBox>(form, "comboNetType").SelectedIndex = 2;
+				foreach (string box in new[] { "checkTrack", "checkRetractableRoof", "checkShadowLeft", "checkShadowRight" })
+					EditorUi.Get<CheckBox>(form, box).Checked ^= true;
+				Team united = (Team)FifaEnvironment.Teams.SearchId(1);
+				EditorUi.Get<ComboBox>(form, "comboHomeTeam").SelectedItem = united;
+				PictureBox logo = EditorUi.Get<PictureBox>(form, "pictureHomeTeam");
+				Assert.NotNull(logo.Image);
+				Raise(logo, "OnDoubleClick");
+				Assert.True(main.m_TeamForm.Visible);
+				Assert.Same(united, EditorUi.Get<Team>(main.m_TeamForm, "m_CurrentTeam"));
+
+				main.ShowEditor(form);
+				List<int> codes = EditorUi.Messages(DialogResult.OK);
+				FifaEnvironment.Stadiums.MaxId = 3;
+				EditorUi.Get<Button>(form, "buttonGetId").PerformClick();
+				FifaEnvironment.Stadiums.MaxId = 255;
+				EditorUi.Get<Button>(form, "buttonGetId").PerformClick();
+				EditorUi.Get<NumericUpDown>(form, "numericStadiumId").Value = 3;
+				Assert.Equal(new[] { 5050, 1015 }, codes);
+				Assert.Equal(4, EditorUi.Get<NumericUpDown>(form, "numericStadiumId").Value);
+				Assert.Equal("4|Renamed|31000|2|1999|1|11|3|5|2|1|5|1|1|1|0|1|1000|XYZ|Xyz Field|1|1|0|0", string.Join("|", Row(game, "stadiums", 4)));
+				Assert.Contains("StadiumName_4=Local Name", File.ReadAllText(Path.Combine(game, "language.txt")));
+			});
+		}
+
+		[Fact]
+		public void S3GenericWeatherOrAZoneWhoseMonthsTheSelectorsWrite()
+		{
+			EditorUi.Run((main, game) =>
+			{
+				StadiumForm form = Pick(main, 1);
+				ComboBox zones = EditorUi.Get<ComboBox>(form, "comboWeather");
+				CheckBox generic = EditorUi.Get<CheckBox>(form, "checkGenericWeather");
+				Assert.Equal(1, zones.SelectedIndex);
+				Assert.Equal((int)EWeatherCondition.Clear, EditorUi.Get<WeatherSelector>(form, "weatherMar").Value);
+				generic.Checked = true;
+				Assert.Equal(Weather.c_GenericId, form.m_CurrentStadium.m_geoid);
+				Assert.False(zones.Enabled);
+				Assert.Equal((int)EWeatherCondition.Overcast, EditorUi.Get<WeatherSelector>(form, "weatherMar").Value);
+				generic.Checked = false;
+				Assert.Equal(1, form.m_CurrentStadium.m_geoid);
+
+				zones.SelectedIndex = 7;
+				string[] months = { "Jan", "Feb", "Mar", "Apr", "May", "Jun", "Jul", "Aug", "Sep", "Oct", "Nov", "Dec" };
+				for (int i = 0; i < 12; i++)
+					Choose(EditorUi.Get<WeatherSelector>(form, "weather" + months[i]), (EWeatherCondition)(i % 4));
+				Assert.Equal("7 0 1 2 3 0 1 2 3 0 1 2 3".Split(' '), Row(game, "weather", 7));
+				Assert.Equal("7", Row(game, "stadiums", 1)[17]);
+
+				// Unticking the generic weather with no zone chosen gives zone -1: it saves and reopens.
+				zones.SelectedIndex = -1;
+				form = Pick(main, 2);
+				generic.Checked = false;
+				Assert.Equal(-1, form.m_CurrentStadium.m_geoid);
+				FifaEnvironment.Save();
+				FifaEnvironment.Open(game);
+				Assert.Equal(-1, ((Stadium)FifaEnvironment.Stadiums.SearchId(2)).m_Weather.Id);
+			});
+		}
+
+		[Fact]
+		public void S4GrassPerWeatherAndSnowIsShownSavedAndExported()
+		{
+			EditorUi.Run((main, game) =>
+			{
+				StadiumForm form = Pick(main, 1);
+				MultiViewer2D grass = EditorUi.Get<MultiViewer2D>(form, "multiViewer2DGrass");
+				DomainUpDown weather = EditorUi.Get<DomainUpDown>(form, "domainWeather");
+				DomainUpDown condition = EditorUi.Get<DomainUpDown>(form, "domainPitchCondition");
+				weather.SelectedIndex = 0;
+				Assert.NotNull(grass.Fsh);
+				weather.SelectedIndex = 1;
+				EditorUi.Get<CheckBox>(form, "checkSnow").Checked = true;
+				Assert.Null(grass.Fsh);
+
+				EditorUi.Browse(FshFile());
+				grass.ImportFsh();
+				Assert.True(grass.Save());
+				Assert.True(IsMarked(Zdata(game, "grass_3_3_2_1.fsh")));
+				string folder = Dir();
+				EditorUi.Browse(folder);
+				Assert.True(grass.Export());
+				Assert.True(IsMarked(Path.Combine(folder, "grass_3_3_2_1.fsh")));
+				condition.SelectedIndex = 0;
+				Assert.Null(grass.Fsh);
+				condition.SelectedIndex = 3;
+				Assert.True(IsMarked(grass.Fsh.GetBitmap(0)));
+			});
+		}
+
+		[Fact]
+		public void S5NetColourAndMowingPatternTexturesImportAndExport()
+		{
+			EditorUi.Run((main, game) =>
+			{
+				StadiumForm form = Pick(main, 1);
+				Viewer2D net = EditorUi.Get<Viewer2D>(form, "viewer2DNet"), mowing = EditorUi.Get<Viewer2D>(form, "viewer2DMowing");
+				NumericUpDown netColour = EditorUi.Get<NumericUpDown>(form, "numericNet"), pattern = EditorUi.Get<NumericUpDown>(form, "numericMowing");
+				Assert.NotNull(net.Picture);
+				Assert.NotNull(mowing.Picture);
+				netColour.Value = 5;
+				pattern.Value = 2;
+				Assert.Null(net.Picture);
+				Assert.Null(mowing.Picture);
+
+				EditorUi.Browse(Png());
+				Assert.True(net.ImportImage());
+				EditorUi.Browse(FshFile());
+				Assert.True(mowing.ImportFsh());
+				string folder = Dir();
+				EditorUi.Browse(folder);
+				Assert.True(net.Export());
+				Assert.True(mowing.Export());
+				Assert.True(IsMarked(Path.Combine(folder, "net_5.fsh")));
+				Assert.True(IsMarked(Path.Combine(folder, "mowpattern_2.fsh")));
+				netColour.Value = 0;
+				pattern.Value = 9;
+				netColour.Value = 5;
+				pattern.Value = 2;
+				Assert.True(IsMarked(net.Picture) && IsMarked(mowing.Picture));
+				string[] record = Row(game, "stadiums", 1);
+				Assert.Equal(new[] { "5", "2" }, new[] { record[6], record[8] });
+			});
+		}
+
+		[Fact]
+		public void S6ModelPageEnvironmentsTexturesShadowModelsAndAuxiliaryFiles()
+		{
+			EditorUi.Run((main, game) =>
+			{
+				StadiumForm form = Pick(main, 1);
+				EditorUi.ShowPage(form, "tabEditStadium", "pageStadiumModel");
+				MultiViewer2D texture = EditorUi.Get<MultiViewer2D>(form, "multiViewer2DTexture");
+				Viewer2D shadow = EditorUi.Get<Viewer2D>(form, "viewer2DShadow");
+				Assert.True(texture.Fsh != null && shadow.Picture != null && EditorUi.Get<ToolStripButton>(form, "buttonRemove713").Enabled);
+				EditorUi.Get<CheckBox>(form, "checkModelSunset").Checked = true;
+				EditorUi.Get<RadioButton>(form, "radioModelSunset").Checked = true;
+				Assert.True(texture.Fsh == null && shadow.Picture == null && !EditorUi.Get<ToolStripButton>(form, "buttonRemove713").Enabled);
+
+				string folder = Dir(), model = TempFile("x", "xof 0303txt 0032");
+				List<int> codes = EditorUi.Messages(DialogResult.Yes);
+				foreach (string m in new[] { "713", "714", "715", "716", "717", "718", "720" })
+					LoadExportRemove(form, model, folder, m, "buttonModelExport" + m, "stadium_1_4_" + m + ".x");
+				foreach (string kind in new[] { "Sle", "Tag", "Coll", "Eff" })
+					LoadExportRemove(form, TempFile(kind.ToLower(), kind), folder, kind, "buttonExport" + kind, "stadium_1_4." + kind.ToLower());
+				Assert.Equal(Enumerable.Repeat(10, 11), codes);
+
+				EditorUi.Browse(FshFile());
+				texture.ImportFsh();
+				Assert.True(texture.Save());
+				EditorUi.Browse(Png());
+				Assert.True(shadow.ImportImage());
+				Assert.True(IsMarked(Zdata(game, "stadium_1_4_textures.fsh")) && IsMarked(Zdata(game, "stadium_1_4_covmap.fsh")));
+				EditorUi.Browse(folder);
+				Assert.True(texture.Export() && shadow.Export());
+				Assert.True(File.Exists(Path.Combine(folder, "stadium_1_4_textures.fsh")) && File.Exists(Path.Combine(folder, "stadium_1_4_covmap.fsh")));
+				Assert.True(shadow.Remove());
+				Assert.False(File.Exists(Zdata(game, "stadium_1_4_covmap.fsh")));
+				Assert.Equal("1", Row(game, "stadiums", 1)[23]);
+			});
+		}
+
+		[Fact]
+		public void S7GuiPreviewAndBackgroundPerEnvironmentImportExportDelete()
+		{
+			EditorUi.Run((main, game) =>
+			{
+				StadiumForm form = Pick(main, 1);
+				EditorUi.ShowPage(form, "tabEditStadium", "pageStadiumGui");
+				string folder = Dir();
+				foreach (string[] v in new[] { new[] { "viewer2DPreview", "stadpreview_1_5.fsh" }, new[] { "viewer2DBackground", "stadbackground_1_5.fsh" } })
+				{
+					Viewer2D viewer = EditorUi.Get<Viewer2D>(form, v[0]);
+					string stored = Path.Combine(game, "gui", v[1]);
+					EditorUi.Get<RadioButton>(form, "radioStadiumGuiOvercast").Checked = true;
+					Assert.NotNull(viewer.Picture);
+					EditorUi.Get<RadioButton>(form, "radioStadiumGuiNight").Checked = true;
+					Assert.Null(viewer.Picture);
+					EditorUi.Browse(Png());
+					Assert.True(viewer.ImportImage() && IsMarked(stored));
+					Assert.True(viewer.Remove() && !File.Exists(stored));
+					EditorUi.Browse(FshFile());
+					Assert.True(viewer.ImportFsh() && IsMarked(stored));
+					EditorUi.Browse(folder);
+					Assert.True(viewer.Export() && IsMarked(Path.Combine(folder, v[1])));
+					EditorUi.Get<RadioButton>(form, "radioStadiumGuiOvercast").Checked = true;
+					EditorUi.Get<RadioButton>(form, "radioStadiumGuiNight").Checked = true;
+					Assert.True(IsMarked(viewer.Picture));
+				}
+			});
+		}
+
+		[Fact]
+		public void S8SeatColourAndCrowdTexturesShowSaveExport()
+		{
+			EditorUi.Run((main, game) =>
+			{
+				StadiumForm form = Pick(main, 1);
+				EditorUi.ShowPage(form, "tabEditStadium", "pageCrowd");
+				MultiViewer2D half = EditorUi.Get<MultiViewer2D>(form, "multiViewer2DHalfCrowd"), full = EditorUi.Get<MultiViewer2D>(form, "multiViewer2DFullCrowd");
+				NumericUpDown colour = EditorUi.Get<NumericUpDown>(form, "numericCrowdColor");
+				EditorUi.Get<CheckBox>(form, "checkShowCrowdTextures").Checked = true;
+				Assert.True(colour.Value == 8 && half.Fsh != null && full.Fsh != null);
+				colour.Value = 3;
+				Assert.True(half.Fsh == null && full.Fsh == null);
+
+				string folder = Dir();
+				foreach (Tuple<MultiViewer2D, string> crowd in new[] { Tuple.Create(half, "crowd_half_3_0.fsh"), Tuple.Create(full, "crowd_full_3_0.fsh") })
+				{
+					EditorUi.Browse(FshFile());
+					crowd.Item1.ImportFsh();
+					Assert.True(crowd.Item1.Save() && IsMarked(Zdata(game, crowd.Item2)));
+					EditorUi.Browse(folder);
+					Assert.True(crowd.Item1.Export() && IsMarked(Path.Combine(folder, crowd.Item2)));
+				}
+				colour.Value = 8;
+				colour.Value = 3;
+				Assert.True(IsMarked(half.Fsh.GetBitmap(0)) && IsMarked(full.Fsh.GetBitmap(0)));
+				Assert.Equal("3", Row(game, "stadiums", 1)[3]);
+			});
+		}
+	}
+}
