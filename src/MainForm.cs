@@ -32,7 +32,7 @@ namespace CreationMaster
 		{
 			CM = this;
 			Text = "Editor";
-			ClientSize = new System.Drawing.Size(980, 680);
+			ClientSize = new System.Drawing.Size(1180, 700);
 			panelEditor.Dock = DockStyle.Fill;
 			ToolStripMenuItem menuFile = new ToolStripMenuItem("&File");
 			menuFile.DropDownItems.Add("&Open...", null, menuOpen_Click);
