@@ -1,6 +1,5 @@
 // Stand-in for the control library (see README.md): a viewer of the images of one fsh.
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using FifaLibrary10;
 
@@ -85,17 +84,10 @@ namespace FifaControls
 			m_View.BackgroundImage = m_Fsh == null ? null : m_Fsh.GetBitmap((int)m_Index.Value);
 		}
 
-		private string AskFile(string title, string filter)
-		{
-			string fileName = FifaEnvironment.AskOpenFile(title, filter, m_Folder);
-			if (fileName != null) m_Folder = Path.GetDirectoryName(fileName);
-			return fileName;
-		}
-
 		/// <summary>Asks for an fsh file and shows it in place of the current one.</summary>
 		public void ImportFsh()
 		{
-			string fileName = AskFile("Import fsh", Viewer2D.c_FshFilter);
+			string fileName = Viewer2D.AskFile("Import fsh", Viewer2D.c_FshFilter, ref m_Folder);
 			if (fileName != null) Fsh = new Fsh(fileName);
 		}
 
@@ -103,7 +95,7 @@ namespace FifaControls
 		public void ImportImage()
 		{
 			if (m_Fsh == null) return;
-			string fileName = AskFile("Import image", Viewer2D.c_ImageFilter);
+			string fileName = Viewer2D.AskFile("Import image", Viewer2D.c_ImageFilter, ref m_Folder);
 			if (fileName == null) return;
 			m_Fsh.SetBitmap((int)m_Index.Value, Viewer2D.LoadBitmap(fileName));
 			ShowImage();

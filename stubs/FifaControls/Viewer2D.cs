@@ -91,17 +91,18 @@ namespace FifaControls
 			if (picture != null) picture.Dispose();
 		}
 
-		private string AskFile(string title, string filter)
+		/// <summary>Asks for a file to import, starting in folder, which becomes the file's folder.</summary>
+		internal static string AskFile(string title, string filter, ref string folder)
 		{
-			string fileName = FifaEnvironment.AskOpenFile(title, filter, m_Folder);
-			if (fileName != null) m_Folder = Path.GetDirectoryName(fileName);
+			string fileName = FifaEnvironment.AskOpenFile(title, filter, folder);
+			if (fileName != null) folder = Path.GetDirectoryName(fileName);
 			return fileName;
 		}
 
 		/// <summary>Asks for an fsh file; when FshImport accepts it, its first image is shown.</summary>
 		public bool ImportFsh()
 		{
-			string fileName = AskFile("Import fsh", c_FshFilter);
+			string fileName = AskFile("Import fsh", c_FshFilter, ref m_Folder);
 			if (fileName == null || FshImport == null) return false;
 			Fsh fsh = new Fsh(fileName);
 			return Offer(fsh.GetBitmap(0), () => FshImport(this, fsh));
@@ -110,7 +111,7 @@ namespace FifaControls
 		/// <summary>Asks for an image file; when ImageImport accepts it, it is shown.</summary>
 		public bool ImportImage()
 		{
-			string fileName = AskFile("Import image", c_ImageFilter);
+			string fileName = AskFile("Import image", c_ImageFilter, ref m_Folder);
 			if (fileName == null || ImageImport == null) return false;
 			Bitmap bitmap = LoadBitmap(fileName);
 			return Offer(bitmap, () => ImageImport(this, bitmap));
