@@ -19,15 +19,10 @@ namespace Editor.Tests
 	{
 		private static readonly Color c_Mark = Color.FromArgb(255, 10, 200, 30);
 
-		private static string Dir()
-		{
-			return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "stad-" + Guid.NewGuid())).FullName;
-		}
-
 		/// <summary>A new file in.ext holding text.</summary>
 		private static string TempFile(string ext, string text)
 		{
-			string file = Path.Combine(Dir(), "in." + ext);
+			string file = Path.Combine(EditorUi.TempDir(), "in." + ext);
 			File.WriteAllText(file, text);
 			return file;
 		}
@@ -42,14 +37,14 @@ namespace Editor.Tests
 
 		private static string Png()
 		{
-			string file = Path.Combine(Dir(), "in.png");
+			string file = Path.Combine(EditorUi.TempDir(), "in.png");
 			Marked().Save(file, ImageFormat.Png);
 			return file;
 		}
 
 		private static string FshFile()
 		{
-			string file = Path.Combine(Dir(), "in.fsh");
+			string file = Path.Combine(EditorUi.TempDir(), "in.fsh");
 			new Fsh(new[] { Marked() }, null).Save(file);
 			return file;
 		}
@@ -250,7 +245,7 @@ namespace Editor.Tests
 				grass.ImportFsh();
 				Assert.True(grass.Save());
 				Assert.True(IsMarked(Zdata(game, "grass_3_3_2_1.fsh")));
-				string folder = Dir();
+				string folder = EditorUi.TempDir();
 				EditorUi.Browse(folder);
 				Assert.True(grass.Export());
 				Assert.True(IsMarked(Path.Combine(folder, "grass_3_3_2_1.fsh")));
@@ -280,7 +275,7 @@ namespace Editor.Tests
 				Assert.True(net.ImportImage());
 				EditorUi.Browse(FshFile());
 				Assert.True(mowing.ImportFsh());
-				string folder = Dir();
+				string folder = EditorUi.TempDir();
 				EditorUi.Browse(folder);
 				Assert.True(net.Export());
 				Assert.True(mowing.Export());
@@ -310,7 +305,7 @@ namespace Editor.Tests
 				EditorUi.Get<RadioButton>(form, "radioModelSunset").Checked = true;
 				Assert.True(texture.Fsh == null && shadow.Picture == null && !EditorUi.Get<ToolStripButton>(form, "buttonRemove713").Enabled);
 
-				string folder = Dir(), model = TempFile("x", "xof 0303txt 0032");
+				string folder = EditorUi.TempDir(), model = TempFile("x", "xof 0303txt 0032");
 				List<int> codes = EditorUi.Messages(DialogResult.Yes);
 				foreach (string m in new[] { "713", "714", "715", "716", "717", "718", "720" })
 					LoadExportRemove(form, model, folder, m, "buttonModelExport" + m, "stadium_1_4_" + m + ".x");
@@ -340,7 +335,7 @@ namespace Editor.Tests
 			{
 				StadiumForm form = Pick(main, 1);
 				EditorUi.ShowPage(form, "tabEditStadium", "pageStadiumGui");
-				string folder = Dir();
+				string folder = EditorUi.TempDir();
 				foreach (string[] v in new[] { new[] { "viewer2DPreview", "stadpreview_1_5.fsh" }, new[] { "viewer2DBackground", "stadbackground_1_5.fsh" } })
 				{
 					Viewer2D viewer = EditorUi.Get<Viewer2D>(form, v[0]);
@@ -377,7 +372,7 @@ namespace Editor.Tests
 				colour.Value = 3;
 				Assert.True(half.Fsh == null && full.Fsh == null);
 
-				string folder = Dir();
+				string folder = EditorUi.TempDir();
 				foreach (Tuple<MultiViewer2D, string> crowd in new[] { Tuple.Create(half, "crowd_half_3_0.fsh"), Tuple.Create(full, "crowd_full_3_0.fsh") })
 				{
 					EditorUi.Browse(FshFile());
