@@ -101,6 +101,7 @@ namespace CreationMaster
 			if (obj is Team)
 			{
 				ShowEditor(m_TeamForm);
+				m_TeamForm.pickUpControl.comboFilterValue.SelectedIndex = -1;
 				m_TeamForm.pickUpControl.combo.SelectedItem = obj;
 			}
 			else if (obj is Stadium)

@@ -37,7 +37,7 @@ namespace FifaControls
 			m_View.Dock = DockStyle.Fill;
 			m_View.BackgroundImageLayout = ImageLayout.Zoom;
 			m_Strip.Dock = DockStyle.Bottom;
-			m_Strip.Height = 25;
+			m_Strip.AutoSize = true;
 			m_Index.Width = 36;
 			m_Index.ValueChanged += delegate { ShowImage(); };
 			m_Strip.Controls.Add(m_Index);

@@ -145,13 +145,16 @@ namespace FifaControls
 			if (FilterChanged != null) FilterChanged(this, FilterValue);
 		}
 
-		/// <summary>An object passes the filter when one of its fields holds the filter value.</summary>
+		/// <summary>
+		/// An object passes the filter when its own link of that kind, its first field of the filter
+		/// value's type (a team's country or league), holds the filter value.
+		/// </summary>
 		private bool PassesFilter(object obj)
 		{
 			IdObject value = FilterValue;
 			if (value == null) return true;
 			foreach (FieldInfo field in obj.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
-				if (field.GetValue(obj) == value) return true;
+				if (field.FieldType == value.GetType()) return field.GetValue(obj) == value;
 			return false;
 		}
 

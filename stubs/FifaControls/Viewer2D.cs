@@ -52,7 +52,7 @@ namespace FifaControls
 			AddButton(buttonFullSize, "1:1", delegate { FullSize(); });
 			buttonFullSize.Visible = false;
 			m_Strip.Dock = DockStyle.Bottom;
-			m_Strip.Height = 25;
+			m_Strip.AutoSize = true;
 			Controls.Add(m_Strip);
 		}
 
