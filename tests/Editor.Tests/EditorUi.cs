@@ -25,7 +25,7 @@ namespace Editor.Tests
 			Exception error = null;
 			Thread thread = new Thread(() =>
 			{
-				string game = GameFolder.Copy();
+				string game = CopyGame();
 				MainForm main = new MainForm(game);
 				try
 				{
@@ -50,6 +50,22 @@ namespace Editor.Tests
 			thread.Start();
 			thread.Join();
 			if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+		}
+
+		/// <summary>A fresh copy of stubs/game in a temp folder.</summary>
+		private static string CopyGame()
+		{
+			DirectoryInfo root = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+			while (!File.Exists(Path.Combine(root.FullName, "Editor.sln"))) root = root.Parent;
+			string source = Path.Combine(root.FullName, "stubs", "game");
+			string copy = Path.Combine(Path.GetTempPath(), "game-" + Guid.NewGuid());
+			foreach (string file in Directory.GetFiles(source, "*", SearchOption.AllDirectories))
+			{
+				string dest = Path.Combine(copy, file.Substring(source.Length + 1));
+				Directory.CreateDirectory(Path.GetDirectoryName(dest));
+				File.Copy(file, dest);
+			}
+			return copy;
 		}
 
 		/// <summary>The form's field of that name (its controls and its m_ state).</summary>
