@@ -29,6 +29,8 @@ namespace Editor.Tests
 				Assert.False(main.m_TeamForm.Visible);
 				EditorUi.Get<TextBox>(main.m_StadiumForm, "textDatabaseStadiumName").Text = "New Park";
 
+				// The team list filtered to the first division, which team 3 is not in.
+				EditorUi.Get<ComboBox>(main.m_TeamForm.pickUpControl, "m_ComboFilterKind").SelectedIndex = 1;
 				Team team = (Team)FifaEnvironment.Teams.SearchId(3);
 				MainForm.CM.JumpTo(team);
 				Assert.True(main.m_TeamForm.Visible);
