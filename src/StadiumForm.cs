@@ -164,8 +164,7 @@ namespace CreationMaster
 			// Seat color maximum comes from the table. The designer minimum of 1 still applies.
 			numericCrowdColor.Maximum = FifaEnvironment.FifaDb.Table[TI.stadiums].TableDescriptor.MaxValues[3]; // (int)  read from 08 1.03 version or greater
 			
-			// RefreshComboBoxes clears only the home team list and keeps appending geographic
-			// zones. Calling Preset more than once adds those zones again.
+			// RefreshComboBoxes rebuilds the home team and zone lists.
 			RefreshComboBoxes();
 
 			// Set the pickuplist
@@ -207,6 +206,8 @@ namespace CreationMaster
 			}
 
 			Stadium stadium = (Stadium)m_NewIdCreator.NewObject;
+			if (m_NewIdCreator.NewName != null)
+				stadium.m_name = m_NewIdCreator.NewName;
 
 			return stadium;
 		}
@@ -526,8 +527,7 @@ namespace CreationMaster
 		}
 
 		/// <summary>
-		/// The home team list is rebuilt with the placeholder added first. Zones are appended
-		/// without clearing.
+		/// The home team list is rebuilt with the placeholder added first, then the zone list.
 		/// </summary>
 		private void RefreshComboBoxes()
 		{
@@ -537,6 +537,7 @@ namespace CreationMaster
 			comboHomeTeam.Items.AddRange(FifaEnvironment.Teams.ToArray());
 
 			// Load geographic zones
+			comboWeather.Items.Clear();
 			comboWeather.Items.AddRange(Weather.c_CountryWeather);
 		}
 
@@ -592,8 +593,8 @@ namespace CreationMaster
             // Show geographic zone and weather conditions
             if (!m_CurrentStadium.m_Weather.IsSpecificWeather())
             {
-                comboWeather.Enabled = true;
-                comboWeather.Text = string.Empty;
+                comboWeather.Enabled = false;
+                comboWeather.SelectedIndex = -1;
                 checkGenericWeather.Checked = true;
             }
             else
@@ -907,15 +908,15 @@ namespace CreationMaster
 		#region Crowd
 
 		/// <summary>
-		/// With textures hidden, both viewers are cleared and not refreshed, which keeps switching
-		/// color cheap.
+		/// The seat color is always shown. With textures hidden, both viewers are cleared and not
+		/// refreshed, which keeps switching color cheap.
 		/// </summary>
 		public void LoadCrowdPage()
 		{
+			numericCrowdColor.Value = m_CurrentStadium.m_seatcolor;
+
 			if (checkShowCrowdTextures.Checked)
 			{
-				numericCrowdColor.Value = m_CurrentStadium.m_seatcolor;
-
 				Refresh();
 
 				multiViewer2DHalfCrowd.Fsh = Crowd.GetCrowdExample(Crowd.ECrowdQuantity.HALF, m_CurrentStadium.m_seatcolor);

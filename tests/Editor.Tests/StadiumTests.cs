@@ -129,12 +129,13 @@ namespace Editor.Tests
 
 				List<int> codes = EditorUi.Messages(DialogResult.OK);
 				int id = 0;
-				NewIdCreator.Answer = dialog => { dialog.NewId = id; return DialogResult.OK; };
+				NewIdCreator.Answer = dialog => { dialog.NewId = id; dialog.NewName = "Verify Arena"; return DialogResult.OK; };
 				foreach (int refused in new[] { 2, 180 }) { id = refused; pickUp.Create(); }
 				Assert.Equal(new[] { 5060, 5060 }, codes);
 				id = 50;
 				pickUp.Create();
 				Assert.Same(FifaEnvironment.Stadiums.SearchId(50), form.m_CurrentStadium);
+				Assert.Equal("Verify Arena", EditorUi.Get<TextBox>(form, "textDatabaseStadiumName").Text);
 
 				pickUp.combo.SelectedItem = FifaEnvironment.Stadiums.SearchId(1);
 				id = 60;
@@ -143,6 +144,7 @@ namespace Editor.Tests
 				form.m_CurrentStadium.m_capacity = 1234;
 				pickUp.RefreshCurrent();
 				Assert.Equal(1234, EditorUi.Get<NumericUpDown>(form, "numericCapacity").Value);
+				Assert.Equal(Weather.c_CountryWeather.Length, EditorUi.Get<ComboBox>(form, "comboWeather").Items.Count);
 
 				pickUp.combo.SelectedItem = FifaEnvironment.Stadiums.SearchId(3);
 				pickUp.Delete();
@@ -215,8 +217,8 @@ namespace Editor.Tests
 				Assert.Equal("7 0 1 2 3 0 1 2 3 0 1 2 3".Split(' '), Row(game, "weather", 7));
 				Assert.Equal("7", Row(game, "stadiums", 1)[17]);
 
-				// Unticking the generic weather with no zone chosen gives zone -1: it saves and reopens.
-				zones.SelectedIndex = -1;
+				// A generic stadium shown after a zoned one shows no zone: unticking gives zone -1,
+				// which saves and reopens.
 				form = Pick(main, 2);
 				generic.Checked = false;
 				Assert.Equal(-1, form.m_CurrentStadium.m_geoid);
@@ -301,6 +303,7 @@ namespace Editor.Tests
 				MultiViewer2D texture = EditorUi.Get<MultiViewer2D>(form, "multiViewer2DTexture");
 				Viewer2D shadow = EditorUi.Get<Viewer2D>(form, "viewer2DShadow");
 				Assert.True(texture.Fsh != null && shadow.Picture != null && EditorUi.Get<ToolStripButton>(form, "buttonRemove713").Enabled);
+				Assert.Equal(255, ((Bitmap)EditorUi.Get<ToolStripButton>(form, "buttonLoad714").Image).GetPixel(8, 8).A);
 				EditorUi.Get<CheckBox>(form, "checkModelSunset").Checked = true;
 				EditorUi.Get<RadioButton>(form, "radioModelSunset").Checked = true;
 				Assert.True(texture.Fsh == null && shadow.Picture == null && !EditorUi.Get<ToolStripButton>(form, "buttonRemove713").Enabled);
@@ -367,8 +370,9 @@ namespace Editor.Tests
 				EditorUi.ShowPage(form, "tabEditStadium", "pageCrowd");
 				MultiViewer2D half = EditorUi.Get<MultiViewer2D>(form, "multiViewer2DHalfCrowd"), full = EditorUi.Get<MultiViewer2D>(form, "multiViewer2DFullCrowd");
 				NumericUpDown colour = EditorUi.Get<NumericUpDown>(form, "numericCrowdColor");
+				Assert.Equal(8, colour.Value);
 				EditorUi.Get<CheckBox>(form, "checkShowCrowdTextures").Checked = true;
-				Assert.True(colour.Value == 8 && half.Fsh != null && full.Fsh != null);
+				Assert.True(half.Fsh != null && full.Fsh != null);
 				colour.Value = 3;
 				Assert.True(half.Fsh == null && full.Fsh == null);
 
