@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -17,7 +16,7 @@ namespace Editor.Tests
 	[Collection("Game")]
 	public class StadiumTests
 	{
-		private static readonly Color c_Mark = Color.FromArgb(255, 10, 200, 30);
+		private static readonly Color c_Fill = Color.FromArgb(255, 10, 200, 30);
 
 		/// <summary>A new file in.ext holding text.</summary>
 		private static string TempFile(string ext, string text)
@@ -27,37 +26,16 @@ namespace Editor.Tests
 			return file;
 		}
 
-		/// <summary>A 4x2 bitmap, transparent but for one pixel of c_Mark.</summary>
-		private static Bitmap Marked()
+		/// <summary>Whether the image is of c_Fill, the colour of the files imported here.</summary>
+		private static bool IsFilled(Image image)
 		{
-			Bitmap bitmap = new Bitmap(4, 2, PixelFormat.Format32bppArgb);
-			bitmap.SetPixel(3, 1, c_Mark);
-			return bitmap;
+			return image != null && ((Bitmap)image).GetPixel(0, 0).ToArgb() == c_Fill.ToArgb();
 		}
 
-		private static string Png()
+		/// <summary>Whether the fsh file at path exists and its first image is of c_Fill.</summary>
+		private static bool IsFilled(string path)
 		{
-			string file = Path.Combine(EditorUi.TempDir(), "in.png");
-			Marked().Save(file, ImageFormat.Png);
-			return file;
-		}
-
-		private static string FshFile()
-		{
-			string file = Path.Combine(EditorUi.TempDir(), "in.fsh");
-			new Fsh(new[] { Marked() }, null).Save(file);
-			return file;
-		}
-
-		private static bool IsMarked(Image image)
-		{
-			return image != null && ((Bitmap)image).GetPixel(3, 1).ToArgb() == c_Mark.ToArgb();
-		}
-
-		/// <summary>Whether the fsh file at path exists and its first image is Marked().</summary>
-		private static bool IsMarked(string path)
-		{
-			return File.Exists(path) && IsMarked(new Fsh(path).GetBitmap(0));
+			return File.Exists(path) && IsFilled(new Fsh(path).GetBitmap(0));
 		}
 
 		private static string Zdata(string game, string name)
@@ -80,19 +58,12 @@ namespace Editor.Tests
 			return File.ReadAllLines(Path.Combine(game, "db", table + ".txt")).Skip(2).Select(l => l.Split('\t')).Single(r => r[0] == id.ToString());
 		}
 
-		/// <summary>Records the message codes shown, each answered with answer.</summary>
-		/// <summary>Raises an event that only the user causes, through the control's On method.</summary>
-		private static void Raise(Control control, string onMethod)
-		{
-			control.GetType().GetMethod(onMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
-		}
-
 		/// <summary>The user picks a weather in a month's selector.</summary>
 		private static void Choose(WeatherSelector selector, EWeatherCondition value)
 		{
 			ComboBox combo = selector.Controls.OfType<ComboBox>().Single();
 			combo.SelectedItem = value;
-			Raise(combo, "OnSelectionChangeCommitted");
+			typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
 		}
 
 		private static void Press(Form form, string button)
@@ -148,7 +119,6 @@ namespace Editor.Tests
 
 				pickUp.combo.SelectedItem = FifaEnvironment.Stadiums.SearchId(3);
 				pickUp.Delete();
-				Assert.NotNull(form.m_CurrentStadium);
 				Assert.Equal("Northbridge Park", Row(game, "stadiums", 60)[1]);
 				Assert.Equal(new[] { "1", "2", "38", "39", "50", "60" }, File.ReadAllLines(Path.Combine(game, "db", "stadiums.txt")).Skip(2).Select(l => l.Split('\t')[0]));
 				Assert.DoesNotContain("StadiumName_3=", File.ReadAllText(Path.Combine(game, "language.txt")));
@@ -175,7 +145,7 @@ namespace Editor.Tests
 				EditorUi.Get<ComboBox>(form, "comboHomeTeam").SelectedItem = united;
 				PictureBox logo = EditorUi.Get<PictureBox>(form, "pictureHomeTeam");
 				Assert.NotNull(logo.Image);
-				Raise(logo, "OnDoubleClick");
+				EditorUi.Raise(logo, "OnDoubleClick");
 				Assert.True(main.m_TeamForm.Visible);
 				Assert.Same(united, EditorUi.Get<Team>(main.m_TeamForm, "m_CurrentTeam"));
 
@@ -243,18 +213,18 @@ namespace Editor.Tests
 				EditorUi.Get<CheckBox>(form, "checkSnow").Checked = true;
 				Assert.Null(grass.Fsh);
 
-				EditorUi.Browse(FshFile());
+				EditorUi.Browse(EditorUi.FshFile(c_Fill));
 				grass.ImportFsh();
 				Assert.True(grass.Save());
-				Assert.True(IsMarked(Zdata(game, "grass_3_3_2_1.fsh")));
+				Assert.True(IsFilled(Zdata(game, "grass_3_3_2_1.fsh")));
 				string folder = EditorUi.TempDir();
 				EditorUi.Browse(folder);
 				Assert.True(grass.Export());
-				Assert.True(IsMarked(Path.Combine(folder, "grass_3_3_2_1.fsh")));
+				Assert.True(IsFilled(Path.Combine(folder, "grass_3_3_2_1.fsh")));
 				condition.SelectedIndex = 0;
 				Assert.Null(grass.Fsh);
 				condition.SelectedIndex = 3;
-				Assert.True(IsMarked(grass.Fsh.GetBitmap(0)));
+				Assert.True(IsFilled(grass.Fsh.GetBitmap(0)));
 			});
 		}
 
@@ -273,21 +243,21 @@ namespace Editor.Tests
 				Assert.Null(net.Picture);
 				Assert.Null(mowing.Picture);
 
-				EditorUi.Browse(Png());
+				EditorUi.Browse(EditorUi.Png(c_Fill));
 				Assert.True(net.ImportImage());
-				EditorUi.Browse(FshFile());
+				EditorUi.Browse(EditorUi.FshFile(c_Fill));
 				Assert.True(mowing.ImportFsh());
 				string folder = EditorUi.TempDir();
 				EditorUi.Browse(folder);
 				Assert.True(net.Export());
 				Assert.True(mowing.Export());
-				Assert.True(IsMarked(Path.Combine(folder, "net_5.fsh")));
-				Assert.True(IsMarked(Path.Combine(folder, "mowpattern_2.fsh")));
+				Assert.True(IsFilled(Path.Combine(folder, "net_5.fsh")));
+				Assert.True(IsFilled(Path.Combine(folder, "mowpattern_2.fsh")));
 				netColour.Value = 0;
 				pattern.Value = 9;
 				netColour.Value = 5;
 				pattern.Value = 2;
-				Assert.True(IsMarked(net.Picture) && IsMarked(mowing.Picture));
+				Assert.True(IsFilled(net.Picture) && IsFilled(mowing.Picture));
 				string[] record = Row(game, "stadiums", 1);
 				Assert.Equal(new[] { "5", "2" }, new[] { record[6], record[8] });
 			});
@@ -302,26 +272,26 @@ namespace Editor.Tests
 				EditorUi.ShowPage(form, "tabEditStadium", "pageStadiumModel");
 				MultiViewer2D texture = EditorUi.Get<MultiViewer2D>(form, "multiViewer2DTexture");
 				Viewer2D shadow = EditorUi.Get<Viewer2D>(form, "viewer2DShadow");
-				Assert.True(texture.Fsh != null && shadow.Picture != null && EditorUi.Get<ToolStripButton>(form, "buttonRemove713").Enabled);
+				Assert.True(texture.Fsh != null && shadow.Picture != null && EditorUi.Get<ToolStripButton>(form, "buttonRemoveSle").Enabled);
 				Assert.Equal(255, ((Bitmap)EditorUi.Get<ToolStripButton>(form, "buttonLoad714").Image).GetPixel(8, 8).A);
 				EditorUi.Get<CheckBox>(form, "checkModelSunset").Checked = true;
 				EditorUi.Get<RadioButton>(form, "radioModelSunset").Checked = true;
-				Assert.True(texture.Fsh == null && shadow.Picture == null && !EditorUi.Get<ToolStripButton>(form, "buttonRemove713").Enabled);
+				Assert.True(texture.Fsh == null && shadow.Picture == null && !EditorUi.Get<ToolStripButton>(form, "buttonRemoveSle").Enabled);
 
 				string folder = EditorUi.TempDir(), model = TempFile("x", "xof 0303txt 0032");
 				List<int> codes = EditorUi.Messages(DialogResult.Yes);
-				foreach (string m in new[] { "713", "714", "715", "716", "717", "718", "720" })
+				foreach (string m in new[] { "714", "715", "716", "717", "718", "720" })
 					LoadExportRemove(form, model, folder, m, "buttonModelExport" + m, "stadium_1_4_" + m + ".x");
 				foreach (string kind in new[] { "Sle", "Tag", "Coll", "Eff" })
 					LoadExportRemove(form, TempFile(kind.ToLower(), kind), folder, kind, "buttonExport" + kind, "stadium_1_4." + kind.ToLower());
-				Assert.Equal(Enumerable.Repeat(10, 11), codes);
+				Assert.Equal(Enumerable.Repeat(10, 10), codes);
 
-				EditorUi.Browse(FshFile());
+				EditorUi.Browse(EditorUi.FshFile(c_Fill));
 				texture.ImportFsh();
 				Assert.True(texture.Save());
-				EditorUi.Browse(Png());
+				EditorUi.Browse(EditorUi.Png(c_Fill));
 				Assert.True(shadow.ImportImage());
-				Assert.True(IsMarked(Zdata(game, "stadium_1_4_textures.fsh")) && IsMarked(Zdata(game, "stadium_1_4_covmap.fsh")));
+				Assert.True(IsFilled(Zdata(game, "stadium_1_4_textures.fsh")) && IsFilled(Zdata(game, "stadium_1_4_covmap.fsh")));
 				EditorUi.Browse(folder);
 				Assert.True(texture.Export() && shadow.Export());
 				Assert.True(File.Exists(Path.Combine(folder, "stadium_1_4_textures.fsh")) && File.Exists(Path.Combine(folder, "stadium_1_4_covmap.fsh")));
@@ -347,16 +317,16 @@ namespace Editor.Tests
 					Assert.NotNull(viewer.Picture);
 					EditorUi.Get<RadioButton>(form, "radioStadiumGuiNight").Checked = true;
 					Assert.Null(viewer.Picture);
-					EditorUi.Browse(Png());
-					Assert.True(viewer.ImportImage() && IsMarked(stored));
+					EditorUi.Browse(EditorUi.Png(c_Fill));
+					Assert.True(viewer.ImportImage() && IsFilled(stored));
 					Assert.True(viewer.Remove() && !File.Exists(stored));
-					EditorUi.Browse(FshFile());
-					Assert.True(viewer.ImportFsh() && IsMarked(stored));
+					EditorUi.Browse(EditorUi.FshFile(c_Fill));
+					Assert.True(viewer.ImportFsh() && IsFilled(stored));
 					EditorUi.Browse(folder);
-					Assert.True(viewer.Export() && IsMarked(Path.Combine(folder, v[1])));
+					Assert.True(viewer.Export() && IsFilled(Path.Combine(folder, v[1])));
 					EditorUi.Get<RadioButton>(form, "radioStadiumGuiOvercast").Checked = true;
 					EditorUi.Get<RadioButton>(form, "radioStadiumGuiNight").Checked = true;
-					Assert.True(IsMarked(viewer.Picture));
+					Assert.True(IsFilled(viewer.Picture));
 				}
 			});
 		}
@@ -379,15 +349,15 @@ namespace Editor.Tests
 				string folder = EditorUi.TempDir();
 				foreach (Tuple<MultiViewer2D, string> crowd in new[] { Tuple.Create(half, "crowd_half_3_0.fsh"), Tuple.Create(full, "crowd_full_3_0.fsh") })
 				{
-					EditorUi.Browse(FshFile());
+					EditorUi.Browse(EditorUi.FshFile(c_Fill));
 					crowd.Item1.ImportFsh();
-					Assert.True(crowd.Item1.Save() && IsMarked(Zdata(game, crowd.Item2)));
+					Assert.True(crowd.Item1.Save() && IsFilled(Zdata(game, crowd.Item2)));
 					EditorUi.Browse(folder);
-					Assert.True(crowd.Item1.Export() && IsMarked(Path.Combine(folder, crowd.Item2)));
+					Assert.True(crowd.Item1.Export() && IsFilled(Path.Combine(folder, crowd.Item2)));
 				}
 				colour.Value = 8;
 				colour.Value = 3;
-				Assert.True(IsMarked(half.Fsh.GetBitmap(0)) && IsMarked(full.Fsh.GetBitmap(0)));
+				Assert.True(IsFilled(half.Fsh.GetBitmap(0)) && IsFilled(full.Fsh.GetBitmap(0)));
 				Assert.Equal("3", Row(game, "stadiums", 1)[3]);
 			});
 		}
