@@ -51,6 +51,13 @@ namespace Editor.Tests
 			return main.m_StadiumForm;
 		}
 
+		/// <summary>Whether the viewer's button of that text shows whole inside the viewer.</summary>
+		private static bool Shows(Control viewer, string text)
+		{
+			Control button = viewer.Controls.Cast<Control>().SelectMany(strip => strip.Controls.Cast<Control>()).First(b => b.Text == text);
+			return viewer.ClientRectangle.Contains(viewer.RectangleToClient(button.RectangleToScreen(button.ClientRectangle)));
+		}
+
 		/// <summary>Saves the game; the record of that id (first field) in the table's file.</summary>
 		private static string[] Row(string game, string table, int id)
 		{
@@ -207,6 +214,7 @@ namespace Editor.Tests
 				MultiViewer2D grass = EditorUi.Get<MultiViewer2D>(form, "multiViewer2DGrass");
 				DomainUpDown weather = EditorUi.Get<DomainUpDown>(form, "domainWeather");
 				DomainUpDown condition = EditorUi.Get<DomainUpDown>(form, "domainPitchCondition");
+				Assert.True(Shows(grass, "Sav") && Shows(grass, "Exp"));
 				weather.SelectedIndex = 0;
 				Assert.NotNull(grass.Fsh);
 				weather.SelectedIndex = 1;
@@ -272,6 +280,7 @@ namespace Editor.Tests
 				EditorUi.ShowPage(form, "tabEditStadium", "pageStadiumModel");
 				MultiViewer2D texture = EditorUi.Get<MultiViewer2D>(form, "multiViewer2DTexture");
 				Viewer2D shadow = EditorUi.Get<Viewer2D>(form, "viewer2DShadow");
+				Assert.True(Shows(shadow, "Del"));
 				Assert.True(texture.Fsh != null && shadow.Picture != null && EditorUi.Get<ToolStripButton>(form, "buttonRemoveSle").Enabled);
 				Assert.Equal(255, ((Bitmap)EditorUi.Get<ToolStripButton>(form, "buttonLoad714").Image).GetPixel(8, 8).A);
 				EditorUi.Get<CheckBox>(form, "checkModelSunset").Checked = true;
