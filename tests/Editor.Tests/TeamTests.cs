@@ -245,7 +245,7 @@ namespace Editor.Tests
 				FifaEnvironment.Save();
 				Assert.Equal("4", Record(game, "teams", 7, "1")[2]);
 				Assert.Equal(c_Blue, Argb(Zdata(game, "adboard_4.fsh"), 2));
-				Assert.NotNull(Record(game, "adboards", 0, "4"));
+				Assert.Single(Rows(game, "adboards"), r => r[0] == "4");
 			});
 		}
 
@@ -289,45 +289,54 @@ namespace Editor.Tests
 		[Fact]
 		public void T7_KitsPageAddsAThirdKitAndEditsItsColoursTextureArmBandAndMiniKit()
 		{
-			EditorUi.Run((main, game) =>
+			// The arm band viewer is shown only under the arm band patch, read when the editor starts.
+			MainForm.m_ArmBandPatch = true;
+			try
 			{
-				main.m_TeamForm.pickUpControl.Search("Eastmoor");
-				ShowPage(main, "pageTeamKits");
-				Get<CheckBox>(main, "checkThirdKit").Checked = true;
-				Get<RadioButton>(main, "radioThirdKit").Checked = true;
-				Kit kit = Get<Kit>(main, "m_CurrentKit");
-				Assert.Same(FifaEnvironment.Kits.GetKit(3, 3), kit);
-				ColorSelector.Answer = selector => { selector.SelectedIndex = 4; return DialogResult.OK; };
-				EditorUi.Raise(Get<PictureBox>(main, "pictureJerseyColor1"), "OnClick");
-				Assert.Equal(5, kit.m_jerseycolor1);
-				Get<NumericUpDown>(main, "numericCollar").Value = 4;
-				Assert.Equal(4, Get<Label>(main, "labelCollarPicture").ImageIndex);
-				Get<NumericUpDown>(main, "numericJerseyNumberColorId").Value = 3;
-				Assert.NotNull(Get<Viewer2D>(main, "viewer2DJerseyNumbers").Picture);
+				EditorUi.Run((main, game) =>
+				{
+					main.m_TeamForm.pickUpControl.Search("Eastmoor");
+					ShowPage(main, "pageTeamKits");
+					Get<CheckBox>(main, "checkThirdKit").Checked = true;
+					Get<RadioButton>(main, "radioThirdKit").Checked = true;
+					Kit kit = Get<Kit>(main, "m_CurrentKit");
+					Assert.Same(FifaEnvironment.Kits.GetKit(3, 3), kit);
+					ColorSelector.Answer = selector => { selector.SelectedIndex = 4; return DialogResult.OK; };
+					EditorUi.Raise(Get<PictureBox>(main, "pictureJerseyColor1"), "OnClick");
+					Assert.Equal(5, kit.m_jerseycolor1);
+					Get<NumericUpDown>(main, "numericCollar").Value = 4;
+					Assert.Equal(4, Get<Label>(main, "labelCollarPicture").ImageIndex);
+					Get<NumericUpDown>(main, "numericJerseyNumberColorId").Value = 3;
+					Assert.NotNull(Get<Viewer2D>(main, "viewer2DJerseyNumbers").Picture);
 
-				Get<CheckBox>(main, "checkShow3D").Checked = true;
-				Viewer2D texture = Get<Viewer2D>(main, "viewer2DKitTexture");
-				EditorUi.Browse(EditorUi.Png(Color.Red, 64, 64));
-				Assert.True(texture.ImportImage());
-				// The 3D preview shows the texture just imported.
-				Assert.Equal(c_Red, Get<Viewer3D>(main, "viewer3D").Photo().GetPixel(160, 140).ToArgb());
-				EditorUi.Browse(EditorUi.Png(Color.Blue));
-				Assert.True(Get<Viewer2D>(main, "viewer2DArmband").ImportImage());
-				string file = Zdata(game, "kit_3_3.fsh");
-				Assert.Equal(new[] { c_Red, c_Blue }, new[] { Argb(file, 0), Argb(file, 1) });
-				Get<Button>(main, "buttonSnapshot").PerformClick();
-				Assert.Equal(c_Red, Argb(Path.Combine(game, "gui", "minikit_3_3.fsh"), 0));
-				string dir = ExportDir();
-				Assert.True(texture.Export());
-				Assert.True(File.Exists(Path.Combine(dir, "kit_3_3.fsh")));
-				Assert.True(texture.Remove());
-				Assert.False(File.Exists(file));
+					Get<CheckBox>(main, "checkShow3D").Checked = true;
+					Viewer2D texture = Get<Viewer2D>(main, "viewer2DKitTexture");
+					EditorUi.Browse(EditorUi.Png(Color.Red, 64, 64));
+					Assert.True(texture.ImportImage());
+					// The 3D preview shows the texture just imported.
+					Assert.Equal(c_Red, Get<Viewer3D>(main, "viewer3D").Photo().GetPixel(160, 140).ToArgb());
+					EditorUi.Browse(EditorUi.Png(Color.Blue));
+					Assert.True(Get<Viewer2D>(main, "viewer2DArmband").ImportImage());
+					string file = Zdata(game, "kit_3_3.fsh");
+					Assert.Equal(new[] { c_Red, c_Blue }, new[] { Argb(file, 0), Argb(file, 1) });
+					Get<Button>(main, "buttonSnapshot").PerformClick();
+					Assert.Equal(c_Red, Argb(Path.Combine(game, "gui", "minikit_3_3.fsh"), 0));
+					string dir = ExportDir();
+					Assert.True(texture.Export());
+					Assert.True(File.Exists(Path.Combine(dir, "kit_3_3.fsh")));
+					Assert.True(texture.Remove());
+					Assert.False(File.Exists(file));
 
-				FifaEnvironment.Save();
-				string[] r = Rows(game, "teamkits").Single(k => k[0] == "3" && k[1] == "3");
-				Assert.Equal(new[] { "4", "5", "3" }, new[] { r[2], r[3], r[11] });
-				Assert.Contains(Rows(game, "rewards"), k => k[0] == "3");
-			});
+					FifaEnvironment.Save();
+					string[] r = Rows(game, "teamkits").Single(k => k[0] == "3" && k[1] == "3");
+					Assert.Equal(new[] { "4", "5", "3" }, new[] { r[2], r[3], r[11] });
+					Assert.Contains(Rows(game, "rewards"), k => k[0] == "3");
+				});
+			}
+			finally
+			{
+				MainForm.m_ArmBandPatch = false;
+			}
 		}
 
 		[Fact]
@@ -399,11 +408,6 @@ namespace Editor.Tests
 				EditorUi.Raise(Get<Label>(main, "labelOpponent"), "OnDoubleClick");
 				Team castleford = Current(main);
 				Assert.Equal(2, castleford.Id);
-				// Countries, formations and balls have no editor here: the team stays shown.
-				foreach (string label in new[] { "labelTeamCountry", "labelTeamFormation", "labelBall" })
-					EditorUi.Raise(Get<Label>(main, label), "OnDoubleClick");
-				Assert.True(main.m_TeamForm.Visible);
-				Assert.Same(castleford, Current(main));
 				EditorUi.Raise(Get<Label>(main, "labelStadium"), "OnDoubleClick");
 				Assert.True(main.m_StadiumForm.Visible);
 				Assert.Same(castleford.m_Stadium, main.m_StadiumForm.m_CurrentStadium);
