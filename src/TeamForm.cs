@@ -157,8 +157,9 @@ namespace CreationMaster
 				for (int i = 0; i < 32; i++)
 				{
 					Player player = null;
-					// With no computed block (a national-range id with no matching country), each
-					// player takes whatever free id CreateNewId picks.
+					// With no computed block (a national-range id with no matching country), or when
+					// the block's id is taken or out of range, the player takes whatever free id
+					// CreateNewId picks.
 					if (playerId < 0)
 					{
 						player = (Player) FifaEnvironment.Players.CreateNewId();
@@ -167,8 +168,9 @@ namespace CreationMaster
 					{
 						player = (Player) FifaEnvironment.Players.CreateNewId(playerId + i);
 					}
+					if (player == null) player = (Player) FifaEnvironment.Players.CreateNewId();
 
-					// If a player cannot be created, the squad stops short. The remaining tp slots
+					// If no player id is free at all, the squad stops short. The remaining tp slots
 					// stay null and are not added to the team.
 					if (player == null) break;
 					// New players take the nationality of the team shown before creation, and only
@@ -668,7 +670,8 @@ namespace CreationMaster
 				else
 				{
 					// A team with no kits gets a new home kit. It is added to both the team's kit
-					// list and the global kit list.
+					// list, which becomes the current kit list, and the global kit list.
+					m_CurrentKitList = team.m_KitList;
 					m_CurrentKit = new Kit(team.Id , c_KitTypeHome);
 					team.m_KitList.InsertId(m_CurrentKit);
 					FifaEnvironment.Kits.InsertId(m_CurrentKit);

@@ -106,6 +106,13 @@ namespace Editor.Tests
 				Assert.Equal(Enumerable.Range(200074, 32), team.m_Roster.Select(tp => tp.m_Player.Id));
 				Assert.Equal(new[] { 11, 7 }, new[] { team.m_Roster.Count(tp => tp.IsStarter), team.m_Roster.Count(tp => tp.m_position == TeamPlayer.c_Bench) });
 				Assert.Contains(team.m_Roster, tp => tp.IsStarter && tp.m_Player == team.m_PlayerCaptain);
+				// Its kits page shows its own home kit. Made again, its old players keep their ids: it gets free ones.
+				ShowPage(main, "pageTeamKits");
+				Assert.True(Get<CheckBox>(main, "checkHomeKit").Checked);
+				pick.Delete();
+				pick.Create();
+				Assert.Equal(32, Current(main).m_Roster.Count);
+				ShowPage(main, "pageTeamGeneric");
 
 				pick.combo.SelectedItem = redhaven;
 				pick.Clone();
