@@ -705,34 +705,25 @@ namespace CreationMaster
 		/// </summary>
 		public	void	RefreshComboBoxes()
 		{
-			// A list is filled again only when its item count differs from the source list, so a
-			// list with the same count is kept as it is.
-			if (comboStadiums.Items.Count != FifaEnvironment.Stadiums.Count)
+			// The stadium, training stadium and rival lists are filled again every time, as
+			// stadiums and teams come and go. A country list is filled again only when its item
+			// count differs from the source list.
+			comboStadiums.Items.Clear();
+			comboStadiums.Items.AddRange(FifaEnvironment.Stadiums.ToArray());
+			// The training stadium list holds only stadiums 38 and 39, when they exist.
+			comboTrainingStadium.Items.Clear();
+			Stadium	stadium = (Stadium) FifaEnvironment.Stadiums.SearchId(38);
+			if (stadium != null)
 			{
-				comboStadiums.Items.Clear();
-				comboStadiums.Items.AddRange(FifaEnvironment.Stadiums.ToArray());
+				comboTrainingStadium.Items.Add(stadium);
 			}
-			// The training stadium list is filled only once, and only with stadiums 38 and 39 when
-			// they exist.
-			if (comboTrainingStadium.Items.Count == 0)
+			stadium = (Stadium) FifaEnvironment.Stadiums.SearchId(39);
+			if (stadium != null)
 			{
-				comboTrainingStadium.Items.Clear();
-				Stadium	stadium = (Stadium) FifaEnvironment.Stadiums.SearchId(38);
-				if (stadium != null)
-				{
-					comboTrainingStadium.Items.Add(stadium);
-				}
-				stadium = (Stadium) FifaEnvironment.Stadiums.SearchId(39);
-				if (stadium != null)
-				{
-					comboTrainingStadium.Items.Add(stadium);
-				}
+				comboTrainingStadium.Items.Add(stadium);
 			}
-			if (comboOpponent.Items.Count != FifaEnvironment.Teams.Count)
-			{
-				comboOpponent.Items.Clear();
-				comboOpponent.Items.AddRange(FifaEnvironment.Teams.ToArray());
-			}
+			comboOpponent.Items.Clear();
+			comboOpponent.Items.AddRange(FifaEnvironment.Teams.ToArray());
 			if (comboYouthPlayers.Items.Count != FifaEnvironment.Countries.Count)
 			{
 				comboYouthPlayers.Items.Clear();

@@ -164,6 +164,15 @@ namespace Editor.Tests
 				Assert.Equal(c_Red, Argb(Path.Combine(dir, "t122__1.fsh"), 0));
 				Assert.True(logo.Remove());
 				Assert.False(File.Exists(Zdata(game, "t122__1.fsh")));
+				// A stadium removed and one made in the stadium editor: the lists follow after Refresh.
+				main.JumpTo(FifaEnvironment.Stadiums.SearchId(39));
+				main.m_StadiumForm.pickUpControl.Delete();
+				NewIdCreator.Answer = dialog => { dialog.NewId = 120; return DialogResult.OK; };
+				main.m_StadiumForm.pickUpControl.Create();
+				main.ShowEditor(main.m_TeamForm);
+				main.m_TeamForm.pickUpControl.RefreshCurrent();
+				Assert.Contains(FifaEnvironment.Stadiums.SearchId(120), Get<ComboBox>(main, "comboStadiums").Items.Cast<object>());
+				Assert.Same(FifaEnvironment.Stadiums.SearchId(38), Assert.Single(Get<ComboBox>(main, "comboTrainingStadium").Items));
 
 				FifaEnvironment.Save();
 				string[] r = Record(game, "teams", 7, "1");
