@@ -855,6 +855,7 @@ namespace CreationMaster
 			m_ChangeAvailablePlayerFlag = false;
 			m_ChangeAvailablePlayerFlag = true;
 			InitListViewTeamPlayers(m_CurrentTeam.m_Roster);
+			InitListViewPlayersAvailable((IdObject) pickUpAvailablePlayers.comboFilterValue.SelectedItem, pickUpAvailablePlayers.buttonYoungPlayer.Checked);
 		}
 
 		

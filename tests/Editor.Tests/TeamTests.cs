@@ -400,6 +400,7 @@ namespace Editor.Tests
 				PickUpControl filter = Get<PickUpControl>(main, "pickUpAvailablePlayers");
 				ComboBox kind = EditorUi.Get<ComboBox>(filter, "m_ComboFilterKind");
 				Func<IEnumerable<int>> listed = () => Get<ListView>(main, "listViewPlayersAvailable").Items.Cast<ListViewItem>().Select(i => ((Player)i.Tag).Id).OrderBy(id => id);
+				Assert.Equal(FifaEnvironment.Players.Count, listed().Count());
 				kind.SelectedIndex = 1;
 				filter.comboFilterValue.SelectedItem = Team(3);
 				Assert.Equal(Enumerable.Range(49, 24), listed());
