@@ -184,12 +184,11 @@ namespace CreationMaster {
         private bool FshSaveArmBand(object sender, Fsh fsh) {
             return ArmBand.SetArmBand(fsh);
         }
-        /// <summary>
-        /// The texture is stored in the kit, but the 3D preview is not redrawn here, unlike after
-        /// an image import.
-        /// </summary>
         private bool ImportFshKitTexture(object sender,Fsh fsh) {
             bool ret = m_CurrentKit.SetKitTexture(fsh);
+            if (ret) {
+                ShowKit3D();
+            }
             return ret;
         }
         private bool ImportImageKitTexture(object sender,Bitmap bitmap) {

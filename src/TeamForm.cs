@@ -517,6 +517,7 @@ namespace CreationMaster
 			{
 				viewer2DArmband.Picture = m_CurrentKit.GetArmBand();
 			}
+			if (b) ShowKit3D();
 			return b;
 		}
 

@@ -90,6 +90,9 @@ namespace Editor.Tests
 				Assert.Equal(Color.Green.ToArgb(), kit.GetKitTexture().GetPixel(1, 1).ToArgb());
 				EditorUi.Get<CheckBox>(form, "checkShow3D").Checked = true;
 				Assert.Equal(Color.Green.ToArgb(), Centre(EditorUi.Get<Viewer3D>(form, "viewer3DKit")).ToArgb());
+				EditorUi.Browse(EditorUi.FshFile(Color.Blue));
+				Assert.True(EditorUi.Get<Viewer2D>(form, "viewer2DKitTexture").ImportFsh());
+				Assert.Equal(Color.Blue.ToArgb(), Centre(EditorUi.Get<Viewer3D>(form, "viewer3DKit")).ToArgb());
 				FifaEnvironment.Save();
 				FifaEnvironment.Open(game);
 				kit = FifaEnvironment.Kits.GetKit(5001, 2);

@@ -327,10 +327,14 @@ namespace Editor.Tests
 
 					Get<CheckBox>(main, "checkShow3D").Checked = true;
 					Viewer2D texture = Get<Viewer2D>(main, "viewer2DKitTexture");
+					Viewer3D viewer3D = Get<Viewer3D>(main, "viewer3D");
+					// The 3D preview shows the texture just imported.
+					EditorUi.Browse(EditorUi.FshFile(Color.Blue));
+					Assert.True(texture.ImportFsh());
+					Assert.Equal(c_Blue, viewer3D.Photo().GetPixel(160, 140).ToArgb());
 					EditorUi.Browse(EditorUi.Png(Color.Red, 64, 64));
 					Assert.True(texture.ImportImage());
-					// The 3D preview shows the texture just imported.
-					Assert.Equal(c_Red, Get<Viewer3D>(main, "viewer3D").Photo().GetPixel(160, 140).ToArgb());
+					Assert.Equal(c_Red, viewer3D.Photo().GetPixel(160, 140).ToArgb());
 					EditorUi.Browse(EditorUi.Png(Color.Blue));
 					Assert.True(Get<Viewer2D>(main, "viewer2DArmband").ImportImage());
 					string file = Zdata(game, "kit_3_3.fsh");
