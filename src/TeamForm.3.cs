@@ -838,7 +838,7 @@ namespace CreationMaster {
             viewer2DAdboard2.ImageImport = new Viewer2D.ImageImportHandler(ImportImageAdboard);
             viewer2DAdboard3.ImageImport = new Viewer2D.ImageImportHandler(ImportImageAdboard);
             foreach (Viewer2D viewer in new Viewer2D[] { viewer2DArmband, viewer2DFlag1, viewer2DFlag2, viewer2DFlag3, viewer2DFlag4, viewer2DFlag5, viewer2DFlag6, viewer2DAdboard1, viewer2DAdboard2, viewer2DAdboard3 }) {
-                viewer.buttonRemove.Visible = false;
+                viewer.buttonRemove.Visible = viewer.buttonImportFsh.Visible = viewer.buttonExport.Visible = false;
             }
 
             numericStarsDomesticPrestige.ValueChanged = new IntValueHandler(DomesticPrestigeChanged);
@@ -1671,7 +1671,7 @@ namespace CreationMaster {
             this.viewer2DArmband.Name = "viewer2DArmband";
             this.groupKit3D.Controls.Add(this.flowKit3D);
             this.groupKit3D.Name = "groupKit3D";
-            this.groupKit3D.Size = new Size(280, 310);
+            this.groupKit3D.Size = new Size(340, 350);
             this.groupKit3D.Text = "3D View";
             this.flowKit3D.Controls.AddRange(new Control[] { this.checkShow3D, this.checkLongSleeve, this.checkWrinkles, this.viewer3D });
             this.flowKit3D.Dock = DockStyle.Fill;

@@ -239,6 +239,8 @@ namespace Editor.Tests
 				ShowPage(main, "pageTeamAdboard");
 				Viewer2D[] boards = Enumerable.Range(1, 3).Select(i => Get<Viewer2D>(main, "viewer2DAdboard" + i)).ToArray();
 				Assert.All(boards, b => Assert.NotNull(b.Picture));
+				// Boards are stored by the Save button: no fsh import or export of one board.
+				Assert.All(boards, b => Assert.False(b.buttonImportFsh.Visible || b.buttonExport.Visible));
 				EditorUi.Browse(EditorUi.Png(Color.Red));
 				Assert.True(boards[1].ImportImage());
 				Get<ToolStripButton>(main, "buttonSaveAdboards").PerformClick();
@@ -328,7 +330,8 @@ namespace Editor.Tests
 					Get<CheckBox>(main, "checkShow3D").Checked = true;
 					Viewer2D texture = Get<Viewer2D>(main, "viewer2DKitTexture");
 					Viewer3D viewer3D = Get<Viewer3D>(main, "viewer3D");
-					// The 3D preview shows the texture just imported.
+					// The 3D preview, whole in its group, shows the texture just imported.
+					Assert.True(viewer3D.Parent.ClientRectangle.Contains(viewer3D.Bounds));
 					EditorUi.Browse(EditorUi.FshFile(Color.Blue));
 					Assert.True(texture.ImportFsh());
 					Assert.Equal(c_Blue, viewer3D.Photo().GetPixel(160, 140).ToArgb());
