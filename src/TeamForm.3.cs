@@ -238,15 +238,15 @@ namespace CreationMaster {
             if (bitmap != null) {
                  // The file names adba, adbb and adbc match the names the import reads, so an
                  // exported folder can be imported back. A board without a picture writes no file.
-                 bitmap.Save(m_CurrentAdboardFolder + "\\adba.png", ImageFormat.Png);
+                 bitmap.Save(Path.Combine(m_CurrentAdboardFolder, "adba.png"), ImageFormat.Png);
             }
             bitmap = (Bitmap)viewer2DAdboard2.Picture;
             if (bitmap != null) {
-                bitmap.Save(m_CurrentAdboardFolder + "\\adbb.png", ImageFormat.Png);
+                bitmap.Save(Path.Combine(m_CurrentAdboardFolder, "adbb.png"), ImageFormat.Png);
             }
             bitmap = (Bitmap)viewer2DAdboard3.Picture;
             if (bitmap != null) {
-                bitmap.Save(m_CurrentAdboardFolder + "\\adbc.png", ImageFormat.Png);
+                bitmap.Save(Path.Combine(m_CurrentAdboardFolder, "adbc.png"), ImageFormat.Png);
             }
         }
 
@@ -258,18 +258,18 @@ namespace CreationMaster {
             if (result != DialogResult.OK)
                 return;
             m_CurrentAdboardFolder = folderBrowserTeam.SelectedPath;
-            string fileName = m_CurrentAdboardFolder + "\\adba.png";
+            string fileName = Path.Combine(m_CurrentAdboardFolder, "adba.png");
             Bitmap[] photos = new Bitmap[3];
             if (File.Exists(fileName)) {
                 photos[0] = new Bitmap(fileName);
                 viewer2DAdboard1.Picture = photos[0];
             }
-            fileName = m_CurrentAdboardFolder + "\\adbb.png";
+            fileName = Path.Combine(m_CurrentAdboardFolder, "adbb.png");
             if (File.Exists(fileName)) {
                 photos[1] = new Bitmap(fileName);
                 viewer2DAdboard2.Picture = photos[1];
             }
-            fileName = m_CurrentAdboardFolder + "\\adbc.png";
+            fileName = Path.Combine(m_CurrentAdboardFolder, "adbc.png");
             if (File.Exists(fileName)) {
                 photos[2] = new Bitmap(fileName);
                 viewer2DAdboard3.Picture = photos[2];
@@ -309,27 +309,27 @@ namespace CreationMaster {
             bitmap = (Bitmap)viewer2DFlag1.Picture;
             if (bitmap != null) {
                 // flag1 to flag6 match the names read by the import.
-                bitmap.Save(m_CurrentFlagsFolder + "\\flag1.png", ImageFormat.Png);
+                bitmap.Save(Path.Combine(m_CurrentFlagsFolder, "flag1.png"), ImageFormat.Png);
             }
             bitmap = (Bitmap)viewer2DFlag2.Picture;
             if (bitmap != null) {
-                bitmap.Save(m_CurrentFlagsFolder + "\\flag2.png", ImageFormat.Png);
+                bitmap.Save(Path.Combine(m_CurrentFlagsFolder, "flag2.png"), ImageFormat.Png);
             }
             bitmap = (Bitmap)viewer2DFlag3.Picture;
             if (bitmap != null) {
-                bitmap.Save(m_CurrentFlagsFolder + "\\flag3.png", ImageFormat.Png);
+                bitmap.Save(Path.Combine(m_CurrentFlagsFolder, "flag3.png"), ImageFormat.Png);
             }
             bitmap = (Bitmap)viewer2DFlag4.Picture;
             if (bitmap != null) {
-                bitmap.Save(m_CurrentFlagsFolder + "\\flag4.png", ImageFormat.Png);
+                bitmap.Save(Path.Combine(m_CurrentFlagsFolder, "flag4.png"), ImageFormat.Png);
             }
             bitmap = (Bitmap)viewer2DFlag5.Picture;
             if (bitmap != null) {
-                bitmap.Save(m_CurrentFlagsFolder + "\\flag5.png", ImageFormat.Png);
+                bitmap.Save(Path.Combine(m_CurrentFlagsFolder, "flag5.png"), ImageFormat.Png);
             }
             bitmap = (Bitmap)viewer2DFlag6.Picture;
             if (bitmap != null) {
-                bitmap.Save(m_CurrentFlagsFolder + "\\flag6.png", ImageFormat.Png);
+                bitmap.Save(Path.Combine(m_CurrentFlagsFolder, "flag6.png"), ImageFormat.Png);
             }
         }
 
@@ -342,33 +342,33 @@ namespace CreationMaster {
             if (result != DialogResult.OK)
                 return;
             m_CurrentFlagsFolder = folderBrowserTeam.SelectedPath;
-            string fileName = m_CurrentFlagsFolder + "\\flag1.png";
+            string fileName = Path.Combine(m_CurrentFlagsFolder, "flag1.png");
             Bitmap[] photos = new Bitmap[6];
             if (File.Exists(fileName)) {
                 photos[0] = new Bitmap(fileName);
                 viewer2DFlag1.Picture = photos[0];
             }
-            fileName = m_CurrentFlagsFolder + "\\flag2.png";
+            fileName = Path.Combine(m_CurrentFlagsFolder, "flag2.png");
             if (File.Exists(fileName)) {
                 photos[1] = new Bitmap(fileName);
                 viewer2DFlag2.Picture = photos[1];
             }
-            fileName = m_CurrentFlagsFolder + "\\flag3.png";
+            fileName = Path.Combine(m_CurrentFlagsFolder, "flag3.png");
             if (File.Exists(fileName)) {
                 photos[2] = new Bitmap(fileName);
                 viewer2DFlag3.Picture = photos[2];
             }
-            fileName = m_CurrentFlagsFolder + "\\flag4.png";
+            fileName = Path.Combine(m_CurrentFlagsFolder, "flag4.png");
             if (File.Exists(fileName)) {
                 photos[3] = new Bitmap(fileName);
                 viewer2DFlag4.Picture = photos[3];
             }
-            fileName = m_CurrentFlagsFolder + "\\flag5.png";
+            fileName = Path.Combine(m_CurrentFlagsFolder, "flag5.png");
             if (File.Exists(fileName)) {
                 photos[4] = new Bitmap(fileName);
                 viewer2DFlag5.Picture = photos[4];
             }
-            fileName = m_CurrentFlagsFolder + "\\flag6.png";
+            fileName = Path.Combine(m_CurrentFlagsFolder, "flag6.png");
             if (File.Exists(fileName)) {
                 photos[5] = new Bitmap(fileName);
                 viewer2DFlag6.Picture = photos[5];
