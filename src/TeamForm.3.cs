@@ -238,15 +238,15 @@ namespace CreationMaster {
             if (bitmap != null) {
                  // The file names adba, adbb and adbc match the names the import reads, so an
                  // exported folder can be imported back. A board without a picture writes no file.
-                 bitmap.Save(m_CurrentAdboardFolder + "\\adba.png", ImageFormat.Png);
+                 bitmap.Save(Path.Combine(m_CurrentAdboardFolder, "adba.png"), ImageFormat.Png);
             }
             bitmap = (Bitmap)viewer2DAdboard2.Picture;
             if (bitmap != null) {
-                bitmap.Save(m_CurrentAdboardFolder + "\\adbb.png", ImageFormat.Png);
+                bitmap.Save(Path.Combine(m_CurrentAdboardFolder, "adbb.png"), ImageFormat.Png);
             }
             bitmap = (Bitmap)viewer2DAdboard3.Picture;
             if (bitmap != null) {
-                bitmap.Save(m_CurrentAdboardFolder + "\\adbc.png", ImageFormat.Png);
+                bitmap.Save(Path.Combine(m_CurrentAdboardFolder, "adbc.png"), ImageFormat.Png);
             }
         }
 
@@ -258,18 +258,18 @@ namespace CreationMaster {
             if (result != DialogResult.OK)
                 return;
             m_CurrentAdboardFolder = folderBrowserTeam.SelectedPath;
-            string fileName = m_CurrentAdboardFolder + "\\adba.png";
+            string fileName = Path.Combine(m_CurrentAdboardFolder, "adba.png");
             Bitmap[] photos = new Bitmap[3];
             if (File.Exists(fileName)) {
                 photos[0] = new Bitmap(fileName);
                 viewer2DAdboard1.Picture = photos[0];
             }
-            fileName = m_CurrentAdboardFolder + "\\adbb.png";
+            fileName = Path.Combine(m_CurrentAdboardFolder, "adbb.png");
             if (File.Exists(fileName)) {
                 photos[1] = new Bitmap(fileName);
                 viewer2DAdboard2.Picture = photos[1];
             }
-            fileName = m_CurrentAdboardFolder + "\\adbc.png";
+            fileName = Path.Combine(m_CurrentAdboardFolder, "adbc.png");
             if (File.Exists(fileName)) {
                 photos[2] = new Bitmap(fileName);
                 viewer2DAdboard3.Picture = photos[2];
@@ -309,27 +309,27 @@ namespace CreationMaster {
             bitmap = (Bitmap)viewer2DFlag1.Picture;
             if (bitmap != null) {
                 // flag1 to flag6 match the names read by the import.
-                bitmap.Save(m_CurrentFlagsFolder + "\\flag1.png", ImageFormat.Png);
+                bitmap.Save(Path.Combine(m_CurrentFlagsFolder, "flag1.png"), ImageFormat.Png);
             }
             bitmap = (Bitmap)viewer2DFlag2.Picture;
             if (bitmap != null) {
-                bitmap.Save(m_CurrentFlagsFolder + "\\flag2.png", ImageFormat.Png);
+                bitmap.Save(Path.Combine(m_CurrentFlagsFolder, "flag2.png"), ImageFormat.Png);
             }
             bitmap = (Bitmap)viewer2DFlag3.Picture;
             if (bitmap != null) {
-                bitmap.Save(m_CurrentFlagsFolder + "\\flag3.png", ImageFormat.Png);
+                bitmap.Save(Path.Combine(m_CurrentFlagsFolder, "flag3.png"), ImageFormat.Png);
             }
             bitmap = (Bitmap)viewer2DFlag4.Picture;
             if (bitmap != null) {
-                bitmap.Save(m_CurrentFlagsFolder + "\\flag4.png", ImageFormat.Png);
+                bitmap.Save(Path.Combine(m_CurrentFlagsFolder, "flag4.png"), ImageFormat.Png);
             }
             bitmap = (Bitmap)viewer2DFlag5.Picture;
             if (bitmap != null) {
-                bitmap.Save(m_CurrentFlagsFolder + "\\flag5.png", ImageFormat.Png);
+                bitmap.Save(Path.Combine(m_CurrentFlagsFolder, "flag5.png"), ImageFormat.Png);
             }
             bitmap = (Bitmap)viewer2DFlag6.Picture;
             if (bitmap != null) {
-                bitmap.Save(m_CurrentFlagsFolder + "\\flag6.png", ImageFormat.Png);
+                bitmap.Save(Path.Combine(m_CurrentFlagsFolder, "flag6.png"), ImageFormat.Png);
             }
         }
 
@@ -342,33 +342,33 @@ namespace CreationMaster {
             if (result != DialogResult.OK)
                 return;
             m_CurrentFlagsFolder = folderBrowserTeam.SelectedPath;
-            string fileName = m_CurrentFlagsFolder + "\\flag1.png";
+            string fileName = Path.Combine(m_CurrentFlagsFolder, "flag1.png");
             Bitmap[] photos = new Bitmap[6];
             if (File.Exists(fileName)) {
                 photos[0] = new Bitmap(fileName);
                 viewer2DFlag1.Picture = photos[0];
             }
-            fileName = m_CurrentFlagsFolder + "\\flag2.png";
+            fileName = Path.Combine(m_CurrentFlagsFolder, "flag2.png");
             if (File.Exists(fileName)) {
                 photos[1] = new Bitmap(fileName);
                 viewer2DFlag2.Picture = photos[1];
             }
-            fileName = m_CurrentFlagsFolder + "\\flag3.png";
+            fileName = Path.Combine(m_CurrentFlagsFolder, "flag3.png");
             if (File.Exists(fileName)) {
                 photos[2] = new Bitmap(fileName);
                 viewer2DFlag3.Picture = photos[2];
             }
-            fileName = m_CurrentFlagsFolder + "\\flag4.png";
+            fileName = Path.Combine(m_CurrentFlagsFolder, "flag4.png");
             if (File.Exists(fileName)) {
                 photos[3] = new Bitmap(fileName);
                 viewer2DFlag4.Picture = photos[3];
             }
-            fileName = m_CurrentFlagsFolder + "\\flag5.png";
+            fileName = Path.Combine(m_CurrentFlagsFolder, "flag5.png");
             if (File.Exists(fileName)) {
                 photos[4] = new Bitmap(fileName);
                 viewer2DFlag5.Picture = photos[4];
             }
-            fileName = m_CurrentFlagsFolder + "\\flag6.png";
+            fileName = Path.Combine(m_CurrentFlagsFolder, "flag6.png");
             if (File.Exists(fileName)) {
                 photos[5] = new Bitmap(fileName);
                 viewer2DFlag6.Picture = photos[5];
@@ -838,7 +838,7 @@ namespace CreationMaster {
             viewer2DAdboard2.ImageImport = new Viewer2D.ImageImportHandler(ImportImageAdboard);
             viewer2DAdboard3.ImageImport = new Viewer2D.ImageImportHandler(ImportImageAdboard);
             foreach (Viewer2D viewer in new Viewer2D[] { viewer2DArmband, viewer2DFlag1, viewer2DFlag2, viewer2DFlag3, viewer2DFlag4, viewer2DFlag5, viewer2DFlag6, viewer2DAdboard1, viewer2DAdboard2, viewer2DAdboard3 }) {
-                viewer.buttonRemove.Visible = false;
+                viewer.buttonRemove.Visible = viewer.buttonImportFsh.Visible = viewer.buttonExport.Visible = false;
             }
 
             numericStarsDomesticPrestige.ValueChanged = new IntValueHandler(DomesticPrestigeChanged);
@@ -1671,7 +1671,7 @@ namespace CreationMaster {
             this.viewer2DArmband.Name = "viewer2DArmband";
             this.groupKit3D.Controls.Add(this.flowKit3D);
             this.groupKit3D.Name = "groupKit3D";
-            this.groupKit3D.Size = new Size(280, 310);
+            this.groupKit3D.Size = new Size(340, 350);
             this.groupKit3D.Text = "3D View";
             this.flowKit3D.Controls.AddRange(new Control[] { this.checkShow3D, this.checkLongSleeve, this.checkWrinkles, this.viewer3D });
             this.flowKit3D.Dock = DockStyle.Fill;

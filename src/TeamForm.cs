@@ -157,8 +157,9 @@ namespace CreationMaster
 				for (int i = 0; i < 32; i++)
 				{
 					Player player = null;
-					// With no computed block (a national-range id with no matching country), each
-					// player takes whatever free id CreateNewId picks.
+					// With no computed block (a national-range id with no matching country), or when
+					// the block's id is taken or out of range, the player takes whatever free id
+					// CreateNewId picks.
 					if (playerId < 0)
 					{
 						player = (Player) FifaEnvironment.Players.CreateNewId();
@@ -167,8 +168,9 @@ namespace CreationMaster
 					{
 						player = (Player) FifaEnvironment.Players.CreateNewId(playerId + i);
 					}
+					if (player == null) player = (Player) FifaEnvironment.Players.CreateNewId();
 
-					// If a player cannot be created, the squad stops short. The remaining tp slots
+					// If no player id is free at all, the squad stops short. The remaining tp slots
 					// stay null and are not added to the team.
 					if (player == null) break;
 					// New players take the nationality of the team shown before creation, and only
@@ -515,6 +517,7 @@ namespace CreationMaster
 			{
 				viewer2DArmband.Picture = m_CurrentKit.GetArmBand();
 			}
+			if (b) ShowKit3D();
 			return b;
 		}
 
@@ -668,7 +671,8 @@ namespace CreationMaster
 				else
 				{
 					// A team with no kits gets a new home kit. It is added to both the team's kit
-					// list and the global kit list.
+					// list, which becomes the current kit list, and the global kit list.
+					m_CurrentKitList = team.m_KitList;
 					m_CurrentKit = new Kit(team.Id , c_KitTypeHome);
 					team.m_KitList.InsertId(m_CurrentKit);
 					FifaEnvironment.Kits.InsertId(m_CurrentKit);
@@ -702,34 +706,25 @@ namespace CreationMaster
 		/// </summary>
 		public	void	RefreshComboBoxes()
 		{
-			// A list is filled again only when its item count differs from the source list, so a
-			// list with the same count is kept as it is.
-			if (comboStadiums.Items.Count != FifaEnvironment.Stadiums.Count)
+			// The stadium, training stadium and rival lists are filled again every time, as
+			// stadiums and teams come and go. A country list is filled again only when its item
+			// count differs from the source list.
+			comboStadiums.Items.Clear();
+			comboStadiums.Items.AddRange(FifaEnvironment.Stadiums.ToArray());
+			// The training stadium list holds only stadiums 38 and 39, when they exist.
+			comboTrainingStadium.Items.Clear();
+			Stadium	stadium = (Stadium) FifaEnvironment.Stadiums.SearchId(38);
+			if (stadium != null)
 			{
-				comboStadiums.Items.Clear();
-				comboStadiums.Items.AddRange(FifaEnvironment.Stadiums.ToArray());
+				comboTrainingStadium.Items.Add(stadium);
 			}
-			// The training stadium list is filled only once, and only with stadiums 38 and 39 when
-			// they exist.
-			if (comboTrainingStadium.Items.Count == 0)
+			stadium = (Stadium) FifaEnvironment.Stadiums.SearchId(39);
+			if (stadium != null)
 			{
-				comboTrainingStadium.Items.Clear();
-				Stadium	stadium = (Stadium) FifaEnvironment.Stadiums.SearchId(38);
-				if (stadium != null)
-				{
-					comboTrainingStadium.Items.Add(stadium);
-				}
-				stadium = (Stadium) FifaEnvironment.Stadiums.SearchId(39);
-				if (stadium != null)
-				{
-					comboTrainingStadium.Items.Add(stadium);
-				}
+				comboTrainingStadium.Items.Add(stadium);
 			}
-			if (comboOpponent.Items.Count != FifaEnvironment.Teams.Count)
-			{
-				comboOpponent.Items.Clear();
-				comboOpponent.Items.AddRange(FifaEnvironment.Teams.ToArray());
-			}
+			comboOpponent.Items.Clear();
+			comboOpponent.Items.AddRange(FifaEnvironment.Teams.ToArray());
 			if (comboYouthPlayers.Items.Count != FifaEnvironment.Countries.Count)
 			{
 				comboYouthPlayers.Items.Clear();
@@ -861,6 +856,7 @@ namespace CreationMaster
 			m_ChangeAvailablePlayerFlag = false;
 			m_ChangeAvailablePlayerFlag = true;
 			InitListViewTeamPlayers(m_CurrentTeam.m_Roster);
+			InitListViewPlayersAvailable((IdObject) pickUpAvailablePlayers.comboFilterValue.SelectedItem, pickUpAvailablePlayers.buttonYoungPlayer.Checked);
 		}
 
 		

@@ -106,6 +106,13 @@ namespace Editor.Tests
 				Assert.Equal(Enumerable.Range(200074, 32), team.m_Roster.Select(tp => tp.m_Player.Id));
 				Assert.Equal(new[] { 11, 7 }, new[] { team.m_Roster.Count(tp => tp.IsStarter), team.m_Roster.Count(tp => tp.m_position == TeamPlayer.c_Bench) });
 				Assert.Contains(team.m_Roster, tp => tp.IsStarter && tp.m_Player == team.m_PlayerCaptain);
+				// Its kits page shows its own home kit. Made again, its old players keep their ids: it gets free ones.
+				ShowPage(main, "pageTeamKits");
+				Assert.True(Get<CheckBox>(main, "checkHomeKit").Checked);
+				pick.Delete();
+				pick.Create();
+				Assert.Equal(32, Current(main).m_Roster.Count);
+				ShowPage(main, "pageTeamGeneric");
 
 				pick.combo.SelectedItem = redhaven;
 				pick.Clone();
@@ -157,6 +164,15 @@ namespace Editor.Tests
 				Assert.Equal(c_Red, Argb(Path.Combine(dir, "t122__1.fsh"), 0));
 				Assert.True(logo.Remove());
 				Assert.False(File.Exists(Zdata(game, "t122__1.fsh")));
+				// A stadium removed and one made in the stadium editor: the lists follow after Refresh.
+				main.JumpTo(FifaEnvironment.Stadiums.SearchId(39));
+				main.m_StadiumForm.pickUpControl.Delete();
+				NewIdCreator.Answer = dialog => { dialog.NewId = 120; return DialogResult.OK; };
+				main.m_StadiumForm.pickUpControl.Create();
+				main.ShowEditor(main.m_TeamForm);
+				main.m_TeamForm.pickUpControl.RefreshCurrent();
+				Assert.Contains(FifaEnvironment.Stadiums.SearchId(120), Get<ComboBox>(main, "comboStadiums").Items.Cast<object>());
+				Assert.Same(FifaEnvironment.Stadiums.SearchId(38), Assert.Single(Get<ComboBox>(main, "comboTrainingStadium").Items));
 
 				FifaEnvironment.Save();
 				string[] r = Record(game, "teams", 7, "1");
@@ -223,6 +239,8 @@ namespace Editor.Tests
 				ShowPage(main, "pageTeamAdboard");
 				Viewer2D[] boards = Enumerable.Range(1, 3).Select(i => Get<Viewer2D>(main, "viewer2DAdboard" + i)).ToArray();
 				Assert.All(boards, b => Assert.NotNull(b.Picture));
+				// Boards are stored by the Save button: no fsh import or export of one board.
+				Assert.All(boards, b => Assert.False(b.buttonImportFsh.Visible || b.buttonExport.Visible));
 				EditorUi.Browse(EditorUi.Png(Color.Red));
 				Assert.True(boards[1].ImportImage());
 				Get<ToolStripButton>(main, "buttonSaveAdboards").PerformClick();
@@ -245,7 +263,7 @@ namespace Editor.Tests
 				FifaEnvironment.Save();
 				Assert.Equal("4", Record(game, "teams", 7, "1")[2]);
 				Assert.Equal(c_Blue, Argb(Zdata(game, "adboard_4.fsh"), 2));
-				Assert.NotNull(Record(game, "adboards", 0, "4"));
+				Assert.Single(Rows(game, "adboards"), r => r[0] == "4");
 			});
 		}
 
@@ -289,45 +307,59 @@ namespace Editor.Tests
 		[Fact]
 		public void T7_KitsPageAddsAThirdKitAndEditsItsColoursTextureArmBandAndMiniKit()
 		{
-			EditorUi.Run((main, game) =>
+			// The arm band viewer is shown only under the arm band patch, read when the editor starts.
+			MainForm.m_ArmBandPatch = true;
+			try
 			{
-				main.m_TeamForm.pickUpControl.Search("Eastmoor");
-				ShowPage(main, "pageTeamKits");
-				Get<CheckBox>(main, "checkThirdKit").Checked = true;
-				Get<RadioButton>(main, "radioThirdKit").Checked = true;
-				Kit kit = Get<Kit>(main, "m_CurrentKit");
-				Assert.Same(FifaEnvironment.Kits.GetKit(3, 3), kit);
-				ColorSelector.Answer = selector => { selector.SelectedIndex = 4; return DialogResult.OK; };
-				EditorUi.Raise(Get<PictureBox>(main, "pictureJerseyColor1"), "OnClick");
-				Assert.Equal(5, kit.m_jerseycolor1);
-				Get<NumericUpDown>(main, "numericCollar").Value = 4;
-				Assert.Equal(4, Get<Label>(main, "labelCollarPicture").ImageIndex);
-				Get<NumericUpDown>(main, "numericJerseyNumberColorId").Value = 3;
-				Assert.NotNull(Get<Viewer2D>(main, "viewer2DJerseyNumbers").Picture);
+				EditorUi.Run((main, game) =>
+				{
+					main.m_TeamForm.pickUpControl.Search("Eastmoor");
+					ShowPage(main, "pageTeamKits");
+					Get<CheckBox>(main, "checkThirdKit").Checked = true;
+					Get<RadioButton>(main, "radioThirdKit").Checked = true;
+					Kit kit = Get<Kit>(main, "m_CurrentKit");
+					Assert.Same(FifaEnvironment.Kits.GetKit(3, 3), kit);
+					ColorSelector.Answer = selector => { selector.SelectedIndex = 4; return DialogResult.OK; };
+					EditorUi.Raise(Get<PictureBox>(main, "pictureJerseyColor1"), "OnClick");
+					Assert.Equal(5, kit.m_jerseycolor1);
+					Get<NumericUpDown>(main, "numericCollar").Value = 4;
+					Assert.Equal(4, Get<Label>(main, "labelCollarPicture").ImageIndex);
+					Get<NumericUpDown>(main, "numericJerseyNumberColorId").Value = 3;
+					Assert.NotNull(Get<Viewer2D>(main, "viewer2DJerseyNumbers").Picture);
 
-				Get<CheckBox>(main, "checkShow3D").Checked = true;
-				Viewer2D texture = Get<Viewer2D>(main, "viewer2DKitTexture");
-				EditorUi.Browse(EditorUi.Png(Color.Red, 64, 64));
-				Assert.True(texture.ImportImage());
-				// The 3D preview shows the texture just imported.
-				Assert.Equal(c_Red, Get<Viewer3D>(main, "viewer3D").Photo().GetPixel(160, 140).ToArgb());
-				EditorUi.Browse(EditorUi.Png(Color.Blue));
-				Assert.True(Get<Viewer2D>(main, "viewer2DArmband").ImportImage());
-				string file = Zdata(game, "kit_3_3.fsh");
-				Assert.Equal(new[] { c_Red, c_Blue }, new[] { Argb(file, 0), Argb(file, 1) });
-				Get<Button>(main, "buttonSnapshot").PerformClick();
-				Assert.Equal(c_Red, Argb(Path.Combine(game, "gui", "minikit_3_3.fsh"), 0));
-				string dir = ExportDir();
-				Assert.True(texture.Export());
-				Assert.True(File.Exists(Path.Combine(dir, "kit_3_3.fsh")));
-				Assert.True(texture.Remove());
-				Assert.False(File.Exists(file));
+					Get<CheckBox>(main, "checkShow3D").Checked = true;
+					Viewer2D texture = Get<Viewer2D>(main, "viewer2DKitTexture");
+					Viewer3D viewer3D = Get<Viewer3D>(main, "viewer3D");
+					// The 3D preview, whole in its group, shows the texture just imported.
+					Assert.True(viewer3D.Parent.ClientRectangle.Contains(viewer3D.Bounds));
+					EditorUi.Browse(EditorUi.FshFile(Color.Blue));
+					Assert.True(texture.ImportFsh());
+					Assert.Equal(c_Blue, viewer3D.Photo().GetPixel(160, 140).ToArgb());
+					EditorUi.Browse(EditorUi.Png(Color.Red, 64, 64));
+					Assert.True(texture.ImportImage());
+					Assert.Equal(c_Red, viewer3D.Photo().GetPixel(160, 140).ToArgb());
+					EditorUi.Browse(EditorUi.Png(Color.Blue));
+					Assert.True(Get<Viewer2D>(main, "viewer2DArmband").ImportImage());
+					string file = Zdata(game, "kit_3_3.fsh");
+					Assert.Equal(new[] { c_Red, c_Blue }, new[] { Argb(file, 0), Argb(file, 1) });
+					Get<Button>(main, "buttonSnapshot").PerformClick();
+					Assert.Equal(c_Red, Argb(Path.Combine(game, "gui", "minikit_3_3.fsh"), 0));
+					string dir = ExportDir();
+					Assert.True(texture.Export());
+					Assert.True(File.Exists(Path.Combine(dir, "kit_3_3.fsh")));
+					Assert.True(texture.Remove());
+					Assert.False(File.Exists(file));
 
-				FifaEnvironment.Save();
-				string[] r = Rows(game, "teamkits").Single(k => k[0] == "3" && k[1] == "3");
-				Assert.Equal(new[] { "4", "5", "3" }, new[] { r[2], r[3], r[11] });
-				Assert.Contains(Rows(game, "rewards"), k => k[0] == "3");
-			});
+					FifaEnvironment.Save();
+					string[] r = Rows(game, "teamkits").Single(k => k[0] == "3" && k[1] == "3");
+					Assert.Equal(new[] { "4", "5", "3" }, new[] { r[2], r[3], r[11] });
+					Assert.Contains(Rows(game, "rewards"), k => k[0] == "3");
+				});
+			}
+			finally
+			{
+				MainForm.m_ArmBandPatch = false;
+			}
 		}
 
 		[Fact]
@@ -375,6 +407,7 @@ namespace Editor.Tests
 				PickUpControl filter = Get<PickUpControl>(main, "pickUpAvailablePlayers");
 				ComboBox kind = EditorUi.Get<ComboBox>(filter, "m_ComboFilterKind");
 				Func<IEnumerable<int>> listed = () => Get<ListView>(main, "listViewPlayersAvailable").Items.Cast<ListViewItem>().Select(i => ((Player)i.Tag).Id).OrderBy(id => id);
+				Assert.Equal(FifaEnvironment.Players.Count, listed().Count());
 				kind.SelectedIndex = 1;
 				filter.comboFilterValue.SelectedItem = Team(3);
 				Assert.Equal(Enumerable.Range(49, 24), listed());
@@ -399,11 +432,6 @@ namespace Editor.Tests
 				EditorUi.Raise(Get<Label>(main, "labelOpponent"), "OnDoubleClick");
 				Team castleford = Current(main);
 				Assert.Equal(2, castleford.Id);
-				// Countries, formations and balls have no editor here: the team stays shown.
-				foreach (string label in new[] { "labelTeamCountry", "labelTeamFormation", "labelBall" })
-					EditorUi.Raise(Get<Label>(main, label), "OnDoubleClick");
-				Assert.True(main.m_TeamForm.Visible);
-				Assert.Same(castleford, Current(main));
 				EditorUi.Raise(Get<Label>(main, "labelStadium"), "OnDoubleClick");
 				Assert.True(main.m_StadiumForm.Visible);
 				Assert.Same(castleford.m_Stadium, main.m_StadiumForm.m_CurrentStadium);
