@@ -130,6 +130,10 @@ namespace Editor.Tests
 				Assert.Equal(new[] { 3, 3, 0 }, new[] { "4", "5", "2" }.Select(id => kits.Count(r => r[0] == id)));
 				Assert.DoesNotContain("TeamName_2=", File.ReadAllText(Path.Combine(game, "language.txt")));
 				Assert.Equal(32, Rows(game, "teamplayerlinks").Count(r => r[0] == "120012"));
+				// Filtered to Italy, the country of Northbridge's primary players, no team shows: all are English.
+				EditorUi.Get<ComboBox>(pick, "m_ComboFilterKind").SelectedIndex = 2;
+				pick.comboFilterValue.SelectedItem = FifaEnvironment.Countries.SearchId(27);
+				Assert.Empty(pick.combo.Items);
 			});
 		}
 
@@ -307,53 +311,62 @@ namespace Editor.Tests
 		[Fact]
 		public void T7_KitsPageAddsAThirdKitAndEditsItsColoursTextureArmBandAndMiniKit()
 		{
+			EditorUi.Run((main, game) =>
+			{
+				main.m_TeamForm.pickUpControl.Search("Eastmoor");
+				ShowPage(main, "pageTeamKits");
+				Get<CheckBox>(main, "checkThirdKit").Checked = true;
+				Get<RadioButton>(main, "radioThirdKit").Checked = true;
+				Kit kit = Get<Kit>(main, "m_CurrentKit");
+				Assert.Same(FifaEnvironment.Kits.GetKit(3, 3), kit);
+				ColorSelector.Answer = selector => { selector.SelectedIndex = 4; return DialogResult.OK; };
+				EditorUi.Raise(Get<PictureBox>(main, "pictureJerseyColor1"), "OnClick");
+				Assert.Equal(5, kit.m_jerseycolor1);
+				Get<NumericUpDown>(main, "numericCollar").Value = 4;
+				Assert.Equal(4, Get<Label>(main, "labelCollarPicture").ImageIndex);
+				Get<NumericUpDown>(main, "numericJerseyNumberColorId").Value = 3;
+				Assert.NotNull(Get<Viewer2D>(main, "viewer2DJerseyNumbers").Picture);
+
+				Get<CheckBox>(main, "checkShow3D").Checked = true;
+				Viewer2D texture = Get<Viewer2D>(main, "viewer2DKitTexture");
+				Viewer3D viewer3D = Get<Viewer3D>(main, "viewer3D");
+				// The 3D preview, whole in its group, shows the texture just imported.
+				Assert.True(viewer3D.Parent.ClientRectangle.Contains(viewer3D.Bounds));
+				EditorUi.Browse(EditorUi.FshFile(Color.Blue));
+				Assert.True(texture.ImportFsh());
+				Assert.Equal(c_Blue, viewer3D.Photo().GetPixel(160, 140).ToArgb());
+				EditorUi.Browse(EditorUi.Png(Color.Red, 64, 64));
+				Assert.True(texture.ImportImage());
+				Assert.Equal(c_Red, viewer3D.Photo().GetPixel(160, 140).ToArgb());
+				string file = Zdata(game, "kit_3_3.fsh");
+				Assert.Equal(c_Red, Argb(file, 0));
+				Get<Button>(main, "buttonSnapshot").PerformClick();
+				Assert.Equal(c_Red, Argb(Path.Combine(game, "gui", "minikit_3_3.fsh"), 0));
+				string dir = ExportDir();
+				Assert.True(texture.Export());
+				Assert.True(File.Exists(Path.Combine(dir, "kit_3_3.fsh")));
+				Assert.True(texture.Remove());
+				Assert.False(File.Exists(file));
+
+				FifaEnvironment.Save();
+				string[] r = Rows(game, "teamkits").Single(k => k[0] == "3" && k[1] == "3");
+				Assert.Equal(new[] { "4", "5", "3" }, new[] { r[2], r[3], r[11] });
+				Assert.Contains(Rows(game, "rewards"), k => k[0] == "3");
+			});
 			// The arm band viewer is shown only under the arm band patch, read when the editor starts.
 			MainForm.m_ArmBandPatch = true;
 			try
 			{
 				EditorUi.Run((main, game) =>
 				{
-					main.m_TeamForm.pickUpControl.Search("Eastmoor");
 					ShowPage(main, "pageTeamKits");
-					Get<CheckBox>(main, "checkThirdKit").Checked = true;
-					Get<RadioButton>(main, "radioThirdKit").Checked = true;
-					Kit kit = Get<Kit>(main, "m_CurrentKit");
-					Assert.Same(FifaEnvironment.Kits.GetKit(3, 3), kit);
-					ColorSelector.Answer = selector => { selector.SelectedIndex = 4; return DialogResult.OK; };
-					EditorUi.Raise(Get<PictureBox>(main, "pictureJerseyColor1"), "OnClick");
-					Assert.Equal(5, kit.m_jerseycolor1);
-					Get<NumericUpDown>(main, "numericCollar").Value = 4;
-					Assert.Equal(4, Get<Label>(main, "labelCollarPicture").ImageIndex);
-					Get<NumericUpDown>(main, "numericJerseyNumberColorId").Value = 3;
-					Assert.NotNull(Get<Viewer2D>(main, "viewer2DJerseyNumbers").Picture);
-
-					Get<CheckBox>(main, "checkShow3D").Checked = true;
-					Viewer2D texture = Get<Viewer2D>(main, "viewer2DKitTexture");
-					Viewer3D viewer3D = Get<Viewer3D>(main, "viewer3D");
-					// The 3D preview, whole in its group, shows the texture just imported.
-					Assert.True(viewer3D.Parent.ClientRectangle.Contains(viewer3D.Bounds));
-					EditorUi.Browse(EditorUi.FshFile(Color.Blue));
-					Assert.True(texture.ImportFsh());
-					Assert.Equal(c_Blue, viewer3D.Photo().GetPixel(160, 140).ToArgb());
-					EditorUi.Browse(EditorUi.Png(Color.Red, 64, 64));
-					Assert.True(texture.ImportImage());
-					Assert.Equal(c_Red, viewer3D.Photo().GetPixel(160, 140).ToArgb());
 					EditorUi.Browse(EditorUi.Png(Color.Blue));
 					Assert.True(Get<Viewer2D>(main, "viewer2DArmband").ImportImage());
-					string file = Zdata(game, "kit_3_3.fsh");
+					string file = Zdata(game, "kit_1_0.fsh");
+					Assert.Equal(c_Blue, Argb(file, 1));
+					EditorUi.Browse(EditorUi.Png(Color.Red, 64, 64));
+					Assert.True(Get<Viewer2D>(main, "viewer2DKitTexture").ImportImage());
 					Assert.Equal(new[] { c_Red, c_Blue }, new[] { Argb(file, 0), Argb(file, 1) });
-					Get<Button>(main, "buttonSnapshot").PerformClick();
-					Assert.Equal(c_Red, Argb(Path.Combine(game, "gui", "minikit_3_3.fsh"), 0));
-					string dir = ExportDir();
-					Assert.True(texture.Export());
-					Assert.True(File.Exists(Path.Combine(dir, "kit_3_3.fsh")));
-					Assert.True(texture.Remove());
-					Assert.False(File.Exists(file));
-
-					FifaEnvironment.Save();
-					string[] r = Rows(game, "teamkits").Single(k => k[0] == "3" && k[1] == "3");
-					Assert.Equal(new[] { "4", "5", "3" }, new[] { r[2], r[3], r[11] });
-					Assert.Contains(Rows(game, "rewards"), k => k[0] == "3");
 				});
 			}
 			finally
