@@ -84,7 +84,7 @@ namespace Editor.Tests
 		/// <summary>Raises a control's event as the user does, e.g. Raise(picture, "OnClick").</summary>
 		public static void Raise(Control control, string onEvent)
 		{
-			typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+			control.GetType().GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
 		}
 
 		/// <summary>Answers the next dialogs of the stand-ins with this path.</summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CreationMaster;
 using FifaControls;
@@ -70,7 +69,7 @@ namespace Editor.Tests
 		{
 			ComboBox combo = selector.Controls.OfType<ComboBox>().Single();
 			combo.SelectedItem = value;
-			typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
+			EditorUi.Raise(combo, "OnSelectionChangeCommitted");
 		}
 
 		private static void Press(Form form, string button)
