@@ -207,7 +207,10 @@ namespace CreationMaster
 
 			Stadium stadium = (Stadium)m_NewIdCreator.NewObject;
 			if (m_NewIdCreator.NewName != null)
+			{
 				stadium.m_name = m_NewIdCreator.NewName;
+				stadium.m_LocalName = m_NewIdCreator.NewName;
+			}
 
 			return stadium;
 		}

@@ -113,6 +113,7 @@ namespace Editor.Tests
 				pickUp.Create();
 				Assert.Same(FifaEnvironment.Stadiums.SearchId(50), form.m_CurrentStadium);
 				Assert.Equal("Verify Arena", EditorUi.Get<TextBox>(form, "textDatabaseStadiumName").Text);
+				Assert.Equal("Verify Arena", EditorUi.Get<TextBox>(form, "textLocalStadiumName").Text);
 
 				pickUp.combo.SelectedItem = FifaEnvironment.Stadiums.SearchId(1);
 				id = 60;
