@@ -81,15 +81,22 @@ namespace CreationMaster
 		}
 
 		/// <summary>
-		/// Hides the editor shown and shows the one given.
+		/// Hides the editor shown and shows the one given. The team or stadium editor shown again
+		/// reloads its lists and its object, as its Refresh does, since another editor may have
+		/// changed them.
 		/// </summary>
 		public void ShowEditor(Form editor)
 		{
+			bool again = editor != m_CurrentEditor && editor.Created;
 			if (m_CurrentEditor != null && m_CurrentEditor != editor)
 				m_CurrentEditor.Visible = false;
 			m_CurrentEditor = editor;
 			editor.Show();
 			editor.BringToFront();
+			if (again && editor == m_TeamForm)
+				m_TeamForm.RefreshTeam(null, null);
+			else if (again && editor == m_StadiumForm)
+				m_StadiumForm.RefreshStadium(null, null);
 		}
 
 		/// <summary>

@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CreationMaster;
+using FifaControls;
 using FifaLibrary10;
 using Xunit;
 
@@ -28,6 +29,14 @@ namespace Editor.Tests
 				Assert.True(main.m_StadiumForm.Visible);
 				Assert.False(main.m_TeamForm.Visible);
 				EditorUi.Get<TextBox>(main.m_StadiumForm, "textDatabaseStadiumName").Text = "New Park";
+
+				// A stadium created and one removed in the Stadium editor show in the Team editor at once.
+				NewIdCreator.Answer = dialog => { dialog.NewId = 120; return DialogResult.OK; };
+				main.m_StadiumForm.pickUpControl.Create();
+				main.m_StadiumForm.pickUpControl.combo.SelectedItem = FifaEnvironment.Stadiums.SearchId(3);
+				main.m_StadiumForm.pickUpControl.Delete();
+				Menu(main, "&Editors", "&Teams").PerformClick();
+				Assert.Equal(new[] { 1, 2, 38, 39, 120 }, EditorUi.Get<ComboBox>(main.m_TeamForm, "comboStadiums").Items.Cast<Stadium>().Select(s => s.Id).OrderBy(i => i));
 
 				// The team list filtered to the first division, which team 3 is not in.
 				EditorUi.Get<ComboBox>(main.m_TeamForm.pickUpControl, "m_ComboFilterKind").SelectedIndex = 1;
