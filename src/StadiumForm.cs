@@ -792,10 +792,15 @@ namespace CreationMaster
 		}
 
 		/// <summary>
-		/// Index 0 is treated as the placeholder. Any other entry is cast to Team.
+		/// Index 0 is treated as the placeholder. Any other entry is cast to Team. A lost selection
+		/// leaves the home team as it is.
 		/// </summary>
 		private void comboHomeTeam_SelectedIndexChanged(object sender, EventArgs e)
 		{
+			if (comboHomeTeam.SelectedIndex < 0)
+			{
+				return;
+			}
 			if (comboHomeTeam.SelectedIndex == 0)
 			{
 				m_CurrentStadium.m_hometeamid = 0;
@@ -1608,13 +1613,15 @@ namespace CreationMaster
 
         /// <summary>
         /// Generic weather uses geo id 1000 and disables the zone list. Unticking takes the
-        /// selected zone, which may be -1 if nothing is selected.
+        /// selected zone, or the first zone if nothing is selected.
         /// </summary>
         private void checkGenericWeather_CheckedChanged(object sender, EventArgs e)
         {
             if (!checkGenericWeather.Checked)
             {
                 comboWeather.Enabled = true;
+                if (comboWeather.SelectedIndex < 0)
+                    comboWeather.SelectedIndex = 0;
                 m_CurrentStadium.m_geoid = comboWeather.SelectedIndex;
             }
             else

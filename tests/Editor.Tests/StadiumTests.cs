@@ -149,7 +149,10 @@ namespace Editor.Tests
 				foreach (string box in new[] { "checkTrack", "checkRetractableRoof", "checkShadowLeft", "checkShadowRight" })
 					EditorUi.Get<CheckBox>(form, box).Checked ^= true;
 				Team united = (Team)FifaEnvironment.Teams.SearchId(1);
-				EditorUi.Get<ComboBox>(form, "comboHomeTeam").SelectedItem = united;
+				ComboBox homeTeam = EditorUi.Get<ComboBox>(form, "comboHomeTeam");
+				homeTeam.SelectedItem = united;
+				homeTeam.SelectedIndex = -1;
+				Assert.Same(united, form.m_CurrentStadium.m_HomeTeam);
 				PictureBox logo = EditorUi.Get<PictureBox>(form, "pictureHomeTeam");
 				Assert.NotNull(logo.Image);
 				EditorUi.Raise(logo, "OnDoubleClick");
@@ -194,14 +197,13 @@ namespace Editor.Tests
 				Assert.Equal("7 0 1 2 3 0 1 2 3 0 1 2 3".Split(' '), Row(game, "weather", 7));
 				Assert.Equal("7", Row(game, "stadiums", 1)[17]);
 
-				// A generic stadium shown after a zoned one shows no zone: unticking gives zone -1,
-				// which saves and reopens.
+				// A generic stadium shown after a zoned one shows no zone: unticking takes the first.
 				form = Pick(main, 2);
 				generic.Checked = false;
-				Assert.Equal(-1, form.m_CurrentStadium.m_geoid);
+				Assert.Equal(new[] { 0, 0 }, new[] { zones.SelectedIndex, form.m_CurrentStadium.m_geoid });
 				FifaEnvironment.Save();
 				FifaEnvironment.Open(game);
-				Assert.Equal(-1, ((Stadium)FifaEnvironment.Stadiums.SearchId(2)).m_Weather.Id);
+				Assert.Equal(0, ((Stadium)FifaEnvironment.Stadiums.SearchId(2)).m_Weather.Id);
 			});
 		}
 
