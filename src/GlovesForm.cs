@@ -185,6 +185,9 @@ namespace CreationMaster {
             return ArmBand.SetArmBand(fsh);
         }
         private bool ImportFshKitTexture(object sender,Fsh fsh) {
+            if (m_CurrentKit == null) {
+                return false;
+            }
             bool ret = m_CurrentKit.SetKitTexture(fsh);
             if (ret) {
                 ShowKit3D();
@@ -192,6 +195,9 @@ namespace CreationMaster {
             return ret;
         }
         private bool ImportImageKitTexture(object sender,Bitmap bitmap) {
+            if (m_CurrentKit == null) {
+                return false;
+            }
             // The 3D preview is redrawn only after a successful set, so a failed import leaves the
             // old preview in place.
             bool ret = m_CurrentKit.SetKitTexture(bitmap);
@@ -201,6 +207,9 @@ namespace CreationMaster {
             return ret;
         }
         private bool ExportFshKitTexture(object sender) {
+            if (m_CurrentKit == null) {
+                return false;
+            }
             string filename = m_CurrentKit.KitTextureFileName();
             return FifaEnvironment.AskAndExportFromZdata(filename, ref m_GlovesCurrentFolder);
         }
@@ -390,6 +399,9 @@ namespace CreationMaster {
             LoadKitPage();
         }
         private void pictureJerseyColor1_Click(object sender, System.EventArgs e) {
+            if (m_CurrentKit == null) {
+                return;
+            }
             Color[] colors = FifaEnvironment.Colors.Palette();
             // ColorSelector takes a 0-based start index, and the selection is stored back as a
             // 1-based id. Cancelling leaves the kit unchanged, and the selector is disposed in
@@ -403,6 +415,9 @@ namespace CreationMaster {
             selector.Dispose();
         }
         private void pictureJerseyColor2_Click(object sender, System.EventArgs e) {
+            if (m_CurrentKit == null) {
+                return;
+            }
             Color[] colors = FifaEnvironment.Colors.Palette();
             ColorSelector selector = new ColorSelector(colors, m_CurrentKit.m_jerseycolor2-1);
             DialogResult res = selector.ShowDialog();
@@ -413,6 +428,9 @@ namespace CreationMaster {
             selector.Dispose();
         }
         private void pictureJerseyColor3_Click(object sender, System.EventArgs e) {
+            if (m_CurrentKit == null) {
+                return;
+            }
             Color[] colors = FifaEnvironment.Colors.Palette();
             ColorSelector selector = new ColorSelector(colors, m_CurrentKit.m_jerseycolor3-1);
             DialogResult res = selector.ShowDialog();
@@ -423,6 +441,9 @@ namespace CreationMaster {
             selector.Dispose();
         }
         private void pictureNameColor_Click(object sender, System.EventArgs e) {
+            if (m_CurrentKit == null) {
+                return;
+            }
             Color[] colors = FifaEnvironment.Colors.Palette();
             ColorSelector selector = new ColorSelector(colors, m_CurrentKit.m_namecolor-1);
             DialogResult res = selector.ShowDialog();
@@ -436,6 +457,9 @@ namespace CreationMaster {
             ShowKit3D();
         }
         private void pictureNumberColor_Click(object sender, System.EventArgs e) {
+            if (m_CurrentKit == null) {
+                return;
+            }
             // Number colours are chosen from the fixed goalkeeper palette, not the game colour
             // list, so the id stays between 1 and 19.
             ColorSelector selector = new ColorSelector(c_GkColorPalette,m_CurrentKit.m_jerseynumbercolorid-1);
@@ -449,6 +473,9 @@ namespace CreationMaster {
             ShowGloves3D();
         }
         private void pictureShortsNumberColor_Click(object sender, System.EventArgs e) {
+            if (m_CurrentKit == null) {
+                return;
+            }
             ColorSelector selector=new ColorSelector(c_GkColorPalette,m_CurrentKit.m_shortsnumbercolorid-1);
             DialogResult res=selector.ShowDialog();
             if (res==DialogResult.OK) {
@@ -458,11 +485,17 @@ namespace CreationMaster {
             selector.Dispose();
         }
         private void domainNamePlacement_SelectedItemChanged(object sender,EventArgs e) {
+            if (m_CurrentKit == null) {
+                return;
+            }
             // Placement is stored as the item index. Setting SelectedIndex in LoadKitPage also
             // raises this event, which writes the same value back to the kit.
             m_CurrentKit.m_nameplacement=domainNamePlacement.SelectedIndex;
         }
         private void domainShortNumberPlacement_SelectedItemChanged(object sender,EventArgs e) {
+            if (m_CurrentKit == null) {
+                return;
+            }
             m_CurrentKit.m_shortnumberplacement = domainShortNumberPlacement.SelectedIndex;
         }
         /// <summary>

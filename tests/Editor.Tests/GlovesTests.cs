@@ -70,6 +70,11 @@ namespace Editor.Tests
 			{
 				GlovesForm form = Show(main);
 				EditorUi.ShowPage(form, "tabControlAccessories", "pageKits");
+				Viewer2D texture = EditorUi.Get<Viewer2D>(form, "viewer2DKitTexture");
+				EditorUi.Raise(EditorUi.Get<PictureBox>(form, "pictureJerseyColor1"), "OnClick");
+				EditorUi.Get<DomainUpDown>(form, "domainNamePlacement").SelectedIndex = 1;
+				EditorUi.Browse(EditorUi.Png(Color.Green));
+				Assert.False(texture.ImportImage() || texture.Export());
 				EditorUi.Get<RadioButton>(form, "radioGoalkeeperKit").Checked = true;
 				EditorUi.Get<NumericUpDown>(form, "numericGoalkeeperKits").Value = 1;
 				Kit kit = EditorUi.Get<Kit>(form, "m_CurrentKit");
@@ -86,12 +91,12 @@ namespace Editor.Tests
 				Assert.Equal(2, kit.m_nameplacement);
 
 				EditorUi.Browse(EditorUi.Png(Color.Green));
-				Assert.True(EditorUi.Get<Viewer2D>(form, "viewer2DKitTexture").ImportImage());
+				Assert.True(texture.ImportImage());
 				Assert.Equal(Color.Green.ToArgb(), kit.GetKitTexture().GetPixel(1, 1).ToArgb());
 				EditorUi.Get<CheckBox>(form, "checkShow3D").Checked = true;
 				Assert.Equal(Color.Green.ToArgb(), Centre(EditorUi.Get<Viewer3D>(form, "viewer3DKit")).ToArgb());
 				EditorUi.Browse(EditorUi.FshFile(Color.Blue));
-				Assert.True(EditorUi.Get<Viewer2D>(form, "viewer2DKitTexture").ImportFsh());
+				Assert.True(texture.ImportFsh());
 				Assert.Equal(Color.Blue.ToArgb(), Centre(EditorUi.Get<Viewer3D>(form, "viewer3DKit")).ToArgb());
 				FifaEnvironment.Save();
 				FifaEnvironment.Open(game);
