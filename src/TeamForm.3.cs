@@ -261,17 +261,17 @@ namespace CreationMaster {
             string fileName = Path.Combine(m_CurrentAdboardFolder, "adba.png");
             Bitmap[] photos = new Bitmap[3];
             if (File.Exists(fileName)) {
-                photos[0] = new Bitmap(fileName);
+                photos[0] = new Bitmap(new MemoryStream(File.ReadAllBytes(fileName)));
                 viewer2DAdboard1.Picture = photos[0];
             }
             fileName = Path.Combine(m_CurrentAdboardFolder, "adbb.png");
             if (File.Exists(fileName)) {
-                photos[1] = new Bitmap(fileName);
+                photos[1] = new Bitmap(new MemoryStream(File.ReadAllBytes(fileName)));
                 viewer2DAdboard2.Picture = photos[1];
             }
             fileName = Path.Combine(m_CurrentAdboardFolder, "adbc.png");
             if (File.Exists(fileName)) {
-                photos[2] = new Bitmap(fileName);
+                photos[2] = new Bitmap(new MemoryStream(File.ReadAllBytes(fileName)));
                 viewer2DAdboard3.Picture = photos[2];
             }
             // After loading from disk, the array is refilled from the viewers. Any file that was
@@ -345,32 +345,32 @@ namespace CreationMaster {
             string fileName = Path.Combine(m_CurrentFlagsFolder, "flag1.png");
             Bitmap[] photos = new Bitmap[6];
             if (File.Exists(fileName)) {
-                photos[0] = new Bitmap(fileName);
+                photos[0] = new Bitmap(new MemoryStream(File.ReadAllBytes(fileName)));
                 viewer2DFlag1.Picture = photos[0];
             }
             fileName = Path.Combine(m_CurrentFlagsFolder, "flag2.png");
             if (File.Exists(fileName)) {
-                photos[1] = new Bitmap(fileName);
+                photos[1] = new Bitmap(new MemoryStream(File.ReadAllBytes(fileName)));
                 viewer2DFlag2.Picture = photos[1];
             }
             fileName = Path.Combine(m_CurrentFlagsFolder, "flag3.png");
             if (File.Exists(fileName)) {
-                photos[2] = new Bitmap(fileName);
+                photos[2] = new Bitmap(new MemoryStream(File.ReadAllBytes(fileName)));
                 viewer2DFlag3.Picture = photos[2];
             }
             fileName = Path.Combine(m_CurrentFlagsFolder, "flag4.png");
             if (File.Exists(fileName)) {
-                photos[3] = new Bitmap(fileName);
+                photos[3] = new Bitmap(new MemoryStream(File.ReadAllBytes(fileName)));
                 viewer2DFlag4.Picture = photos[3];
             }
             fileName = Path.Combine(m_CurrentFlagsFolder, "flag5.png");
             if (File.Exists(fileName)) {
-                photos[4] = new Bitmap(fileName);
+                photos[4] = new Bitmap(new MemoryStream(File.ReadAllBytes(fileName)));
                 viewer2DFlag5.Picture = photos[4];
             }
             fileName = Path.Combine(m_CurrentFlagsFolder, "flag6.png");
             if (File.Exists(fileName)) {
-                photos[5] = new Bitmap(fileName);
+                photos[5] = new Bitmap(new MemoryStream(File.ReadAllBytes(fileName)));
                 viewer2DFlag6.Picture = photos[5];
             }
             // The same fallback as the adboards: any flag file that is missing keeps the picture
