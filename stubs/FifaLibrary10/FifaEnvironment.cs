@@ -62,8 +62,7 @@ namespace FifaLibrary10
 			Balls = Fill(new IdArrayList<Ball>(1, MaxId(TI.balls, 0)), TI.balls, 0, (o, r) => ((Ball)o).Load(r));
 			Adboards = Fill(new IdArrayList<Adboard>(1, MaxId(TI.adboards, 0)), TI.adboards, 0, (o, r) => ((Adboard)o).Load(r));
 			Colors = Fill(new ColorList(1, MaxId(TI.colors, 0)), TI.colors, 0, (o, r) => ((IdColor)o).Load(r));
-			// From -1: unticking the generic weather with no zone chosen gives the stadium zone -1.
-			Weathers = Fill(new IdArrayList<Weather>(-1, Weather.c_GenericId), TI.weather, 0, (o, r) => ((Weather)o).Load(r));
+			Weathers = Fill(new IdArrayList<Weather>(0, Weather.c_GenericId), TI.weather, 0, (o, r) => ((Weather)o).Load(r));
 			Formations = Fill(new IdArrayList<Formation>(1, MaxId(TI.formations, 0)), TI.formations, 0, (o, r) => ((Formation)o).Load(r));
 			Players = Fill(new IdArrayList<Player>(1, MaxId(TI.players, 0)), TI.players, 0, (o, r) => ((Player)o).Load(r));
 			Stadiums = Fill(new StadiumList(1, MaxId(TI.stadiums, 0)), TI.stadiums, 0, (o, r) => ((Stadium)o).Load(r));
