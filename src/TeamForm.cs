@@ -40,12 +40,12 @@ namespace CreationMaster
 			pickUpControl.FilterValues = new IdArrayList[3] {null , FifaEnvironment.Leagues, FifaEnvironment.Countries};
 			// The upper bounds of the numeric boxes come from the database table descriptors, so
 			// values cannot go past what the tables allow.
-			numericBall.Maximum		= (decimal) FifaEnvironment.FifaDb.Table[TI.teams].TableDescriptor.MaxValues[1];
-			numericAdboards.Maximum	= (decimal) FifaEnvironment.FifaDb.Table[TI.teams].TableDescriptor.MaxValues[2];
-			numericShortsNumberColorId.Maximum		= (decimal) FifaEnvironment.FifaDb.Table[TI.teamkits].TableDescriptor.MaxValues[12];
-			numericJerseyNumberColorId.Maximum		= (decimal) FifaEnvironment.FifaDb.Table[TI.teamkits].TableDescriptor.MaxValues[11];
-			numericCollar.Maximum	= (decimal) FifaEnvironment.FifaDb.Table[TI.teamkits].TableDescriptor.MaxValues[2];
-			numericTeamId.Maximum	= (decimal) FifaEnvironment.FifaDb.Table[TI.teams].TableDescriptor.MaxValues[7];
+			numericBall.Maximum		= FifaEnvironment.FifaDb.Table[TI.teams].TableDescriptor.MaxValues[1];
+			numericAdboards.Maximum	= FifaEnvironment.FifaDb.Table[TI.teams].TableDescriptor.MaxValues[2];
+			numericShortsNumberColorId.Maximum		= FifaEnvironment.FifaDb.Table[TI.teamkits].TableDescriptor.MaxValues[12];
+			numericJerseyNumberColorId.Maximum		= FifaEnvironment.FifaDb.Table[TI.teamkits].TableDescriptor.MaxValues[11];
+			numericCollar.Maximum	= FifaEnvironment.FifaDb.Table[TI.teamkits].TableDescriptor.MaxValues[2];
+			numericTeamId.Maximum	= FifaEnvironment.FifaDb.Table[TI.teams].TableDescriptor.MaxValues[7];
 			RefreshComboBoxes();
 			
 			pickUpAvailablePlayers.ObjectList = null;
@@ -182,9 +182,9 @@ namespace CreationMaster
 					}
 					tp[i] = new TeamPlayer(player);
 					if (i < 11)
-						player.m_preferredposition1	= ((Role) newTeam.m_Formation.PlayingRoles[i]).Id;
+						player.m_preferredposition1	= newTeam.m_Formation.PlayingRoles[i].Id;
 					else
-						player.m_preferredposition1	= ((Role) newTeam.m_Formation.PlayingRoles[(i*3)%11]).Id;
+						player.m_preferredposition1	= newTeam.m_Formation.PlayingRoles[(i*3)%11].Id;
 					// A player added here has a first position that follows the formation's
 					// playing role, not the player's own attributes.
 					newTeam.AddTeamPlayer(tp[i]);
@@ -753,7 +753,7 @@ namespace CreationMaster
 		public	void	LoadGenericPage()
 		{
 			numericTeamId.Value = m_CurrentTeam.Id;
-			viewer2DGameLogo.Picture = (Image) m_CurrentTeam.GetGameLogo();
+			viewer2DGameLogo.Picture = m_CurrentTeam.GetGameLogo();
 			numericFoundationYear.Value = m_CurrentTeam.m_foundationyear;
 			this.RefreshComboBoxes();
 			comboStadiums.SelectedItem 	= m_CurrentTeam.m_Stadium;
@@ -809,9 +809,9 @@ namespace CreationMaster
 		public	void	LoadGuiPage()
 		{
 			this.Refresh();
-			viewer2DGuiBanner.Picture = (Image) m_CurrentTeam.GetGuiBanner();
+			viewer2DGuiBanner.Picture = m_CurrentTeam.GetGuiBanner();
 			this.previewerLeagueBanner.Show(viewer2DGuiBanner.Picture,0,20,257,34);
-			viewer2DGuiLogo.Picture = (Image) m_CurrentTeam.GetGuiLogo();
+			viewer2DGuiLogo.Picture = m_CurrentTeam.GetGuiLogo();
 		}
 		
 				
@@ -904,11 +904,11 @@ namespace CreationMaster
 			pictureJerseyColor3.BackColor				= ((IdColor) FifaEnvironment.Colors[kit.m_jerseycolor3 - 1]).Color;
 			pictureNameColor.BackColor					= ((IdColor) FifaEnvironment.Colors[kit.m_namecolor - 1]).Color;
 			Cursor.Current = Cursors.WaitCursor;
-			viewer2DKitTexture.Picture = (Image) m_CurrentKit.GetKitTexture();
-			viewer2DMiniKit.Picture = (Image) m_CurrentKit.GetMiniKit();
+			viewer2DKitTexture.Picture = m_CurrentKit.GetKitTexture();
+			viewer2DMiniKit.Picture = m_CurrentKit.GetMiniKit();
 			if (MainForm.m_ArmBandPatch)
 			{
-				viewer2DArmband.Picture = (Image) m_CurrentKit.GetArmBand();
+				viewer2DArmband.Picture = m_CurrentKit.GetArmBand();
 			}
 			ShowKit3D();
 			Cursor.Current = Cursors.Default;
