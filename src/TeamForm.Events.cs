@@ -503,12 +503,12 @@ namespace CreationMaster {
             // Each colour is one bit: white 1, blue 2, red 4, yellow 8, green 16, black 32. For
             // example, white plus black gives 0x21, which is 33. The value is always rebuilt from
             // all six boxes, so this one handler serves every checkbox.
-            m_CurrentTeam.m_kitclashid = this.checkKitClashWhite.Checked ? 0x01 : 0;
-            m_CurrentTeam.m_kitclashid += this.checkKitClashBlue.Checked ? 0x02 : 0;
-            m_CurrentTeam.m_kitclashid += this.checkKitClashRed.Checked ? 0x04 : 0;
-            m_CurrentTeam.m_kitclashid += this.checkKitClashYellow.Checked ? 0x08 : 0;
-            m_CurrentTeam.m_kitclashid += this.checkKitClashGreene.Checked ? 0x10 : 0;
-            m_CurrentTeam.m_kitclashid += this.checkKitClashBlack.Checked ? 0x20 : 0;
+            m_CurrentTeam.m_kitclashid = this.checkKitClashWhite.Checked ? c_KitClashAllWhite : 0;
+            m_CurrentTeam.m_kitclashid += this.checkKitClashBlue.Checked ? c_KitClashAllBlue : 0;
+            m_CurrentTeam.m_kitclashid += this.checkKitClashRed.Checked ? c_KitClashAllRed : 0;
+            m_CurrentTeam.m_kitclashid += this.checkKitClashYellow.Checked ? c_KitClashAllYellow : 0;
+            m_CurrentTeam.m_kitclashid += this.checkKitClashGreene.Checked ? c_KitClashAllGreen : 0;
+            m_CurrentTeam.m_kitclashid += this.checkKitClashBlack.Checked ? c_KitClashAllBlack : 0;
         }
 
 

@@ -604,13 +604,13 @@ namespace CreationMaster
         /// </summary>
         private void checkHomeKit_CheckedChanged(object sender, System.EventArgs e)
         {
-            bool isKitUsed = m_CurrentKitList.IsKitUsed(m_CurrentTeam.Id, 0);
+            bool isKitUsed = m_CurrentKitList.IsKitUsed(m_CurrentTeam.Id, c_KitTypeHome);
 
             this.radioHomeKit.Enabled = this.checkHomeKit.Checked;
 
             if (checkHomeKit.Checked == true && isKitUsed == false)
             {
-                m_CurrentKit = new Kit(m_CurrentTeam.Id, 0);
+                m_CurrentKit = new Kit(m_CurrentTeam.Id, c_KitTypeHome);
                 m_CurrentKitList.InsertId(m_CurrentKit);
                 FifaEnvironment.Kits.InsertId(m_CurrentKit);
             }
@@ -618,13 +618,13 @@ namespace CreationMaster
 
         private void checkAwayKit_CheckedChanged(object sender, System.EventArgs e)
         {
-            bool isKitUsed = m_CurrentKitList.IsKitUsed(m_CurrentTeam.Id, 1);
+            bool isKitUsed = m_CurrentKitList.IsKitUsed(m_CurrentTeam.Id, c_KitTypeAway);
 
             this.radioAwayKit.Enabled = this.checkAwayKit.Checked;
 
             if (this.checkAwayKit.Checked == true && isKitUsed == false)
             {
-                m_CurrentKit = new Kit(m_CurrentTeam.Id, 1);
+                m_CurrentKit = new Kit(m_CurrentTeam.Id, c_KitTypeAway);
                 m_CurrentKitList.InsertId(m_CurrentKit);
                 FifaEnvironment.Kits.InsertId(m_CurrentKit);
             }
@@ -632,13 +632,13 @@ namespace CreationMaster
 
         private void checkGkKit_CheckedChanged(object sender, System.EventArgs e)
         {
-            bool isKitUsed = m_CurrentKitList.IsKitUsed(m_CurrentTeam.Id, 2);
+            bool isKitUsed = m_CurrentKitList.IsKitUsed(m_CurrentTeam.Id, c_KitTypeGoalkeeper);
 
             this.radioGoalkeeperKit.Enabled = this.checkGkKit.Checked;
 
             if (checkGkKit.Checked == true && isKitUsed == false)
             {
-                m_CurrentKit = new Kit(m_CurrentTeam.Id, 2);
+                m_CurrentKit = new Kit(m_CurrentTeam.Id, c_KitTypeGoalkeeper);
                 m_CurrentKitList.InsertId(m_CurrentKit);
                 FifaEnvironment.Kits.InsertId(m_CurrentKit);
             }
@@ -646,7 +646,7 @@ namespace CreationMaster
             {
                 if (isKitUsed == true)
                 {
-                    Kit kit = m_CurrentKitList.GetKit(m_CurrentTeam.Id, 2);
+                    Kit kit = m_CurrentKitList.GetKit(m_CurrentTeam.Id, c_KitTypeGoalkeeper);
                     m_CurrentKitList.RemoveId(kit);
                     FifaEnvironment.Kits.RemoveId(kit);
                 }
@@ -655,13 +655,13 @@ namespace CreationMaster
 
         private void checkThirdKit_CheckedChanged(object sender, System.EventArgs e)
         {
-            bool isKitUsed = m_CurrentKitList.IsKitUsed(m_CurrentTeam.Id, 3);
+            bool isKitUsed = m_CurrentKitList.IsKitUsed(m_CurrentTeam.Id, c_KitTypeThird);
 
             radioThirdKit.Enabled = this.checkThirdKit.Checked;
 
             if (checkThirdKit.Checked == true && isKitUsed == false)
             {
-                m_CurrentKit = new Kit(m_CurrentTeam.Id, 3);
+                m_CurrentKit = new Kit(m_CurrentTeam.Id, c_KitTypeThird);
                 m_CurrentKitList.InsertId(m_CurrentKit);
                 FifaEnvironment.Kits.InsertId(m_CurrentKit);
                 // The third kit is also registered with the rewards, and it is unregistered again
@@ -672,7 +672,7 @@ namespace CreationMaster
             {
                 if (isKitUsed == true)
                 {
-                    Kit kit = m_CurrentKitList.GetKit(m_CurrentTeam.Id, 3);
+                    Kit kit = m_CurrentKitList.GetKit(m_CurrentTeam.Id, c_KitTypeThird);
                     m_CurrentKitList.RemoveId(kit);
                     FifaEnvironment.Kits.RemoveId(kit);
                     FifaEnvironment.Rewards.Remove3rdKit(m_CurrentTeam.Id);
@@ -699,12 +699,12 @@ namespace CreationMaster
             // The crowd colour is shown only for the home kit. The other three radios hide it.
             this.labelCrowdColor.Visible = true;
             m_ChangeKitFlag = false;
-            m_CurrentKit = m_CurrentTeam.GetKit(0);
+            m_CurrentKit = m_CurrentTeam.GetKit(c_KitTypeHome);
             // If the kit is missing it is created on the team's own kit list only, not in the
             // global kit list.
             if (m_CurrentKit == null)
             {
-                m_CurrentKit = new Kit(m_CurrentTeam.Id, 0);
+                m_CurrentKit = new Kit(m_CurrentTeam.Id, c_KitTypeHome);
                 m_CurrentTeam.m_KitList.InsertId(m_CurrentKit);
             }
             LoadKitPage();
@@ -724,10 +724,10 @@ namespace CreationMaster
             }
             m_ChangeKitFlag = false;
             this.labelCrowdColor.Visible = false;
-            m_CurrentKit = m_CurrentTeam.GetKit(1);
+            m_CurrentKit = m_CurrentTeam.GetKit(c_KitTypeAway);
             if (m_CurrentKit == null)
             {
-                m_CurrentKit = new Kit(m_CurrentTeam.Id, 1);
+                m_CurrentKit = new Kit(m_CurrentTeam.Id, c_KitTypeAway);
                 m_CurrentTeam.m_KitList.InsertId(m_CurrentKit);
             }
             LoadKitPage();
@@ -747,10 +747,10 @@ namespace CreationMaster
             }
             m_ChangeKitFlag = false;
             this.labelCrowdColor.Visible = false;
-            m_CurrentKit = m_CurrentTeam.GetKit(2);
+            m_CurrentKit = m_CurrentTeam.GetKit(c_KitTypeGoalkeeper);
             if (m_CurrentKit == null)
             {
-                m_CurrentKit = new Kit(m_CurrentTeam.Id, 2);
+                m_CurrentKit = new Kit(m_CurrentTeam.Id, c_KitTypeGoalkeeper);
                 m_CurrentTeam.m_KitList.InsertId(m_CurrentKit);
             }
             LoadKitPage();
@@ -770,10 +770,10 @@ namespace CreationMaster
             }
             this.labelCrowdColor.Visible = false;
             m_ChangeKitFlag = false;
-            m_CurrentKit = m_CurrentTeam.GetKit(3);
+            m_CurrentKit = m_CurrentTeam.GetKit(c_KitTypeThird);
             if (m_CurrentKit == null)
             {
-                m_CurrentKit = new Kit(m_CurrentTeam.Id, 3);
+                m_CurrentKit = new Kit(m_CurrentTeam.Id, c_KitTypeThird);
                 m_CurrentTeam.m_KitList.InsertId(m_CurrentKit);
             }
             LoadKitPage();
