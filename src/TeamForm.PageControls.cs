@@ -105,7 +105,7 @@ namespace CreationMaster
         private void labelPos_DragDrop(object sender, System.Windows.Forms.DragEventArgs e) 
         {
             Label dropTargetLabel = (Label)sender;
-            TeamPlayer dlTp = (TeamPlayer)m_DraggedLabel.Tag;
+            TeamPlayer draggedPlayer = (TeamPlayer)m_DraggedLabel.Tag;
             string s = m_DraggedLabel.Text;
             
             // The source text is saved in s first, because this line overwrites it with the
@@ -113,20 +113,19 @@ namespace CreationMaster
             m_DraggedLabel.Text = dropTargetLabel.Text;
             dropTargetLabel.Text = s;
 
-            TeamPlayer dptTp = (TeamPlayer)dropTargetLabel.Tag;
+            TeamPlayer dropTargetPlayer = (TeamPlayer)dropTargetLabel.Tag;
 
             // A three-step swap through pos. If either assignment were dropped, both players would
             // end up with the same position.
-            int pos = dlTp.m_position;
+            int pos = draggedPlayer.m_position;
 
-            dlTp.m_position = dptTp.m_position;
-            dptTp.m_position = pos;
+            draggedPlayer.m_position = dropTargetPlayer.m_position;
+            dropTargetPlayer.m_position = pos;
 
             // The Tags must swap as well, or a later drag from either label would carry the wrong
             // player.
-            TeamPlayer temp = dlTp;
-            m_DraggedLabel.Tag = dptTp;
-            dropTargetLabel.Tag = temp;
+            m_DraggedLabel.Tag = dropTargetPlayer;
+            dropTargetLabel.Tag = draggedPlayer;
         }
 
         /// <summary>

@@ -633,20 +633,20 @@ namespace CreationMaster
 				// Setting the radio buttons below raises their change events. m_ChangeKitFlag is
 				// kept false until the kit choice is done.
 				m_ChangeKitFlag = false;
-				int	tempo = 0;
-				if (radioHomeKit.Checked) tempo = c_KitTypeHome;
-				else if (radioAwayKit.Checked) tempo = c_KitTypeAway;
-				else if (radioGoalkeeperKit.Checked) tempo = c_KitTypeGoalkeeper;
-				else if (radioThirdKit.Checked) tempo = c_KitTypeThird;
+				int	kitType = c_KitTypeHome;
+				if (radioHomeKit.Checked) kitType = c_KitTypeHome;
+				else if (radioAwayKit.Checked) kitType = c_KitTypeAway;
+				else if (radioGoalkeeperKit.Checked) kitType = c_KitTypeGoalkeeper;
+				else if (radioThirdKit.Checked) kitType = c_KitTypeThird;
 				if (team.m_KitList.Count > 0)
 				{
 					m_CurrentKitList = team.m_KitList;
 					// The kit type of the checked radio button is kept when the new team has that
 					// kit. Otherwise the first kit in the list is used, and the radio buttons
 					// follow its type.
-					if (m_CurrentKitList.IsKitUsed(team.Id , tempo))
+					if (m_CurrentKitList.IsKitUsed(team.Id , kitType))
 					{
-						m_CurrentKit = m_CurrentKitList.GetKit(team.Id , tempo);
+						m_CurrentKit = m_CurrentKitList.GetKit(team.Id , kitType);
 					}
 					else
 					{
