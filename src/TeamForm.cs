@@ -254,12 +254,10 @@ namespace CreationMaster
 			// it.
 			if (obj != null && obj.GetType().Name == "Team")
 			{
-				Team	team = (Team)obj;
-				m_CurrentAvailableTeam = team;
+				m_CurrentAvailableTeam = (Team)obj;
 			}
-			bool	b = pickUpAvailablePlayers.buttonYoungPlayer.Checked;
 			
-			this.InitListViewPlayersAvailable((IdObject)obj , b);
+			this.InitListViewPlayersAvailable((IdObject)obj , pickUpAvailablePlayers.buttonYoungPlayer.Checked);
 			return null;
 		}
 							
