@@ -246,18 +246,18 @@ namespace CreationMaster {
                 return;
             }
             Bitmap bitmap = (Bitmap)viewer2DGloves.Picture;
-            string tempImage2=FifaEnvironment.TempFolder + "\\gloves.png";
-            string tempObject2 = FifaEnvironment.TempFolder + "\\gloves.x";
+            string tempImage=FifaEnvironment.TempFolder + "\\gloves.png";
+            string tempObject = FifaEnvironment.TempFolder + "\\gloves.x";
             string objectorigin = FifaEnvironment.LaunchDir + "\\Templates\\" + "gloves.x";
             if (bitmap != null && checkShow3DGloves.Checked) {
                 ImageFormat fl = ImageFormat.Png;
-                bitmap.Save(tempImage2,fl);
+                bitmap.Save(tempImage,fl);
                 // The model is copied only when it is missing from the temp folder. An existing
                 // temp copy is never refreshed from the template.
-                if (!File.Exists(tempObject2)) {
-                    File.Copy(objectorigin,tempObject2,true);
+                if (!File.Exists(tempObject)) {
+                    File.Copy(objectorigin,tempObject,true);
                 }
-                viewer3DGloves.Show3D(tempObject2);
+                viewer3DGloves.Show3D(tempObject);
             }
             else {
                 viewer3DGloves.ShowEmpty();
