@@ -250,8 +250,7 @@ namespace CreationMaster {
             string tempObject = FifaEnvironment.TempFolder + "\\gloves.x";
             string objectorigin = FifaEnvironment.LaunchDir + "\\Templates\\" + "gloves.x";
             if (bitmap != null && checkShow3DGloves.Checked) {
-                ImageFormat fl = ImageFormat.Png;
-                bitmap.Save(tempImage,fl);
+                bitmap.Save(tempImage,ImageFormat.Png);
                 // The model is copied only when it is missing from the temp folder. An existing
                 // temp copy is never refreshed from the template.
                 if (!File.Exists(tempObject)) {
