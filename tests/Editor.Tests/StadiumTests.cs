@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Editor.Tests
 {
-	/// <summary>The Stadium editor's jobs S1..S8 (map.md), run as a user runs them.</summary>
+	/// <summary>The Stadium editor's jobs, run as a user runs them.</summary>
 	[Collection("Game")]
 	public class StadiumTests
 	{
@@ -94,7 +94,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void S1SearchCreateCloneDeleteAndRefreshStadiums()
+		public void SearchCreateCloneDeleteAndRefreshStadiums()
 		{
 			EditorUi.Run((main, game) =>
 			{
@@ -134,7 +134,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void S2GeneralPageWritesTheRecordAndGuardsTheId()
+		public void GeneralPageWritesTheRecordAndGuardsTheId()
 		{
 			EditorUi.Run((main, game) =>
 			{
@@ -174,7 +174,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void S3GenericWeatherOrAZoneWhoseMonthsTheSelectorsWrite()
+		public void GenericWeatherOrAZoneWhoseMonthsTheSelectorsWrite()
 		{
 			EditorUi.Run((main, game) =>
 			{
@@ -208,7 +208,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void S4GrassPerWeatherAndSnowIsShownSavedAndExported()
+		public void GrassPerWeatherAndSnowIsShownSavedAndExported()
 		{
 			EditorUi.Run((main, game) =>
 			{
@@ -239,7 +239,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void S5NetColourAndMowingPatternTexturesImportAndExport()
+		public void NetColourAndMowingPatternTexturesImportAndExport()
 		{
 			EditorUi.Run((main, game) =>
 			{
@@ -274,7 +274,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void S6ModelPageEnvironmentsTexturesShadowModelsAndAuxiliaryFiles()
+		public void ModelPageEnvironmentsTexturesShadowModelsAndAuxiliaryFiles()
 		{
 			EditorUi.Run((main, game) =>
 			{
@@ -313,7 +313,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void S7GuiPreviewAndBackgroundPerEnvironmentImportExportDelete()
+		public void GuiPreviewAndBackgroundPerEnvironmentImportExportDelete()
 		{
 			EditorUi.Run((main, game) =>
 			{
@@ -343,7 +343,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void S8SeatColourAndCrowdTexturesShowSaveExport()
+		public void SeatColourAndCrowdTexturesShowSaveExport()
 		{
 			EditorUi.Run((main, game) =>
 			{

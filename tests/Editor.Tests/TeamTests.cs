@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Editor.Tests
 {
-	/// <summary>The Team editor's jobs T1..T10 (shared/map.md), each run as a user runs it.</summary>
+	/// <summary>The Team editor's jobs, each run as a user runs it.</summary>
 	[Collection("Game")]
 	public class TeamTests
 	{
@@ -84,7 +84,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void T1_PickCreateCloneDeleteAndRefreshTeams()
+		public void PickCreateCloneDeleteAndRefreshTeams()
 		{
 			EditorUi.Run((main, game) =>
 			{
@@ -138,7 +138,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void T2_GenericPageWritesTheTeamRecordAndRefusesACountryWithoutNationalTeam()
+		public void GenericPageWritesTheTeamRecordAndRefusesACountryWithoutNationalTeam()
 		{
 			EditorUi.Run((main, game) =>
 			{
@@ -188,7 +188,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void T3_GuiPageImportsExportsAndDeletesTheLogoAndTheBanner()
+		public void GuiPageImportsExportsAndDeletesTheLogoAndTheBanner()
 		{
 			EditorUi.Run((main, game) =>
 			{
@@ -214,7 +214,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void T4_BallPageShowsTheTextureIn3DAndChangesTheBall()
+		public void BallPageShowsTheTextureIn3DAndChangesTheBall()
 		{
 			EditorUi.Run((main, game) =>
 			{
@@ -235,7 +235,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void T5_AdboardPageSavesImportsAndExportsTheThreeBoards()
+		public void AdboardPageSavesImportsAndExportsTheThreeBoards()
 		{
 			EditorUi.Run((main, game) =>
 			{
@@ -272,7 +272,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void T6_FlagsPageSavesExportsRemovesAndImportsTheSixFlags()
+		public void FlagsPageSavesExportsRemovesAndImportsTheSixFlags()
 		{
 			EditorUi.Run((main, game) =>
 			{
@@ -309,7 +309,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void T7_KitsPageAddsAThirdKitAndEditsItsColoursTextureArmBandAndMiniKit()
+		public void KitsPageAddsAThirdKitAndEditsItsColoursTextureArmBandAndMiniKit()
 		{
 			EditorUi.Run((main, game) =>
 			{
@@ -376,7 +376,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void T8_FormationPageReassignsStartersAndSetsPlacesAndTakersByDrag()
+		public void FormationPageReassignsStartersAndSetsPlacesAndTakersByDrag()
 		{
 			EditorUi.Run((main, game) =>
 			{
@@ -410,7 +410,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void T9_RosterPageListsTheSquadAndFiltersTheAvailablePlayers()
+		public void RosterPageListsTheSquadAndFiltersTheAvailablePlayers()
 		{
 			EditorUi.Run((main, game) =>
 			{
@@ -438,7 +438,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void T10_DoubleClicksJumpToTheOpponentAndTheStadiums()
+		public void DoubleClicksJumpToTheOpponentAndTheStadiums()
 		{
 			EditorUi.Run((main, game) =>
 			{
