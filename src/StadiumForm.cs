@@ -148,7 +148,7 @@ namespace CreationMaster
 		{
 			// The id creator checks new ids against the live stadium list and reads its presets
 			// from the Cms file in the launch folder.
-			m_NewIdCreator.IdList = (IdArrayList)FifaEnvironment.Stadiums;
+			m_NewIdCreator.IdList = FifaEnvironment.Stadiums;
 			m_NewIdCreator.CmsFileName = FifaEnvironment.LaunchDir + "\\Cms\\Cms_Stadiums.xml";
 
 			// Maximum values
@@ -168,7 +168,7 @@ namespace CreationMaster
 			RefreshComboBoxes();
 
 			// Set the pickuplist
-			pickUpControl.ObjectList = (IdArrayList)FifaEnvironment.Stadiums;
+			pickUpControl.ObjectList = FifaEnvironment.Stadiums;
 		}
 		#endregion
 
@@ -783,7 +783,7 @@ namespace CreationMaster
 			// Priority to bitmaps
 			viewer2DMowing.DisposeBitmap();
 
-			viewer2DMowing.Picture = (Image)m_CurrentStadium.GetMowingPattern();
+			viewer2DMowing.Picture = m_CurrentStadium.GetMowingPattern();
 		}
 
 		private void checkSnow_CheckedChanged(object sender, EventArgs e)
