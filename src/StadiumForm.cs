@@ -663,9 +663,7 @@ namespace CreationMaster
 		/// </summary>
 		public static int RemapWeather(int selectedIndex)
 		{
-			int index = selectedIndex;
-
-			switch (index)
+			switch (selectedIndex)
 			{
 				case 0:
 					return 1;
